@@ -1,0 +1,6 @@
+namespace MM
+{
+    public class Class1
+    {
+    }
+}

@@ -1,0 +1,70 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+
+namespace MM
+{
+	/// <summary>
+	/// 启动：MM.exe 画面名 [参数名=参数值 ...]，无参数时列出画面
+	/// </summary>
+	public static class Program
+	{
+		[STAThread]
+		private static void Main(string[] args)
+		{
+			Application.EnableVisualStyles();
+			if (args.Length == 0)
+			{
+				Application.Run(ScreenList());
+				return;
+			}
+			Form form = Open(args);
+			if (form == null)
+			{
+				Console.Error.WriteLine("画面[" + args[0] + "]没有安装");
+				Environment.Exit(2);
+			}
+			Application.Run(form);
+		}
+
+		/// <summary>
+		/// 按画面名打开画面，其余参数作为调用参数
+		/// </summary>
+		public static Form Open(string[] args)
+		{
+			Type type = EF.EFForm.FindScreen(args[0]);
+			if (type == null)
+				return null;
+			Form form = (Form)Activator.CreateInstance(type);
+			Dictionary<string, string> callParams = new Dictionary<string, string>();
+			for (int i = 1; i < args.Length; i++)
+			{
+				int eq = args[i].IndexOf('=');
+				if (eq > 0)
+					callParams[args[i].Substring(0, eq)] = args[i].Substring(eq + 1);
+			}
+			if (form is EF.EFForm)
+				((EF.EFForm)form).EFStartForm(callParams);
+			return form;
+		}
+
+		private static Form ScreenList()
+		{
+			Form list = new Form();
+			ListBox box = new ListBox();
+			list.Text = "MM 画面一览";
+			box.Dock = DockStyle.Fill;
+			foreach (Type t in typeof(Program).Assembly.GetTypes())
+				if (typeof(Form).IsAssignableFrom(t) && t.Name.StartsWith("FormMMSM"))
+					box.Items.Add(t.Name);
+			box.Sorted = true;
+			box.DoubleClick += delegate
+			{
+				if (box.SelectedItem != null)
+					Open(new string[] { box.SelectedItem.ToString() }).Show();
+			};
+			list.Controls.Add(box);
+			return list;
+		}
+	}
+}

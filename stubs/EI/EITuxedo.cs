@@ -65,10 +65,12 @@ namespace EI
         }
 
         // A column token: col (equal to the input of that name), col<in (equal to input in),
-        // col* (begins with the input), col:from..to (between two inputs), col=value (a literal).
+        // col* (begins with the input), col:from..to (between two inputs), col=value (a literal),
+        // col=@ or col=@in (set from the input of that name, or of input in).
         private static string[] Token(string s)
         {
             int i;
+            if ((i = s.IndexOf("=@")) > 0) return new string[] { s.Substring(0, i), "set", i + 2 < s.Length ? s.Substring(i + 2) : s.Substring(0, i), "" };
             if ((i = s.IndexOf('=')) > 0) return new string[] { s.Substring(0, i), "=", s.Substring(i + 1), "" };
             if ((i = s.IndexOf('<')) > 0) return new string[] { s.Substring(0, i), "eq", s.Substring(i + 1), "" };
             if (s.EndsWith("*")) return new string[] { s.TrimEnd('*'), "prefix", s.TrimEnd('*'), "" };
@@ -128,6 +130,7 @@ namespace EI
             foreach (string[] c in l.cols)
             {
                 string v = Val(r, c[0]);
+                if (c[1] == "set") continue;
                 if (c[1] == "=") { if (select && v != c[2]) return false; continue; }
                 if (c[1] == "range")
                 {
@@ -153,13 +156,22 @@ namespace EI
 
         private static bool IsKey(Line l, string col)
         {
-            foreach (string[] c in l.cols) if (c[0] == col && c[1] != "=") return true;
+            foreach (string[] c in l.cols) if (c[0] == col && c[1] != "=" && c[1] != "set") return true;
             return false;
         }
 
-        private static void SetLiterals(DataRow r, Line l)
+        // The columns a line sets: its literals and its col=@ columns; true where it names any.
+        private static bool SetLiterals(DataRow r, Line l, Dictionary<string, string> input)
         {
-            foreach (string[] c in l.cols) if (c[1] == "=") r[c[0]] = c[2];
+            bool any = false;
+            foreach (string[] c in l.cols)
+            {
+                if (c[1] == "=") r[c[0]] = c[2];
+                else if (c[1] == "set") r[c[0]] = In(input, c[2]);
+                else continue;
+                any = true;
+            }
+            return any;
         }
 
         private static string Run(Line l, List<Dictionary<string, string>> input, EIInfo output)
@@ -185,7 +197,7 @@ namespace EI
                         if (l.cols.Count > 0 && Find(l, d, false).Count > 0) throw new Refused("记录已存在，新增失败！");
                         DataRow r = t.NewRow();
                         foreach (KeyValuePair<string, string> kv in d) { Column(t, kv.Key); r[kv.Key] = kv.Value; }
-                        SetLiterals(r, l);
+                        SetLiterals(r, l, d);
                         t.Rows.Add(r);
                         n++;
                     }
@@ -199,9 +211,9 @@ namespace EI
                         foreach (DataRow r in found)
                         {
                             if (l.verb == "delete") { r.Delete(); n++; continue; }
-                            foreach (KeyValuePair<string, string> kv in d)
-                                if (t.Columns.Contains(kv.Key) && !IsKey(l, kv.Key)) r[kv.Key] = kv.Value;
-                            SetLiterals(r, l);
+                            if (!SetLiterals(r, l, d))
+                                foreach (KeyValuePair<string, string> kv in d)
+                                    if (t.Columns.Contains(kv.Key) && !IsKey(l, kv.Key)) r[kv.Key] = kv.Value;
                             n++;
                         }
                     }

@@ -65,7 +65,8 @@ namespace EI
         }
 
         // A column token: col (equal to the input of that name), col<in (equal to input in),
-        // col* (begins with the input), col:from..to (between two inputs), col=value (a literal),
+        // col* (begins with the input), col:from..to (between two inputs, the upper one compared
+        // over its own length, so that a date takes in the times of that day), col=value (a literal),
         // col=@ or col=@in (set from the input of that name, or of input in).
         private static string[] Token(string s)
         {
@@ -136,7 +137,7 @@ namespace EI
                 {
                     string from = In(input, c[2]), to = In(input, c[3]);
                     if (from != "" && string.CompareOrdinal(v, from) < 0) return false;
-                    if (to != "" && string.CompareOrdinal(v, to) > 0) return false;
+                    if (to != "" && string.CompareOrdinal(v.Length > to.Length ? v.Substring(0, to.Length) : v, to) > 0) return false;
                     continue;
                 }
                 string want = In(input, c[2]);

@@ -105,7 +105,7 @@ namespace EI
         }
 
         // The input rows: block 1 (its ticked rows where it comes from a grid), each with the first
-        // row of every further block added.
+        // row of every further block added (a further block's value goes before block 1's).
         private static List<Dictionary<string, string>> Input(EIInfo info)
         {
             List<Dictionary<string, string>> rows = new List<Dictionary<string, string>>();
@@ -122,7 +122,7 @@ namespace EI
             for (int k = 1; k < info.blocks.Count; k++)
                 foreach (Dictionary<string, string> d in rows)
                     for (int c = 0; c < info.blocks[k].names.Count; c++)
-                        if (!d.ContainsKey(info.blocks[k].names[c])) d[info.blocks[k].names[c]] = info.blocks[k].Get(1, c);
+                        if (info.blocks[k].names[c] != "") d[info.blocks[k].names[c]] = info.blocks[k].Get(1, c);
             return rows;
         }
 

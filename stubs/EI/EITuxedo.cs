@@ -66,10 +66,12 @@ namespace EI
 
         // A column token: col (equal to the input of that name), col<in (equal to input in),
         // col* (begins with the input), col:from..to (between two inputs), col=value (a literal),
-        // col=@ or col=@in (set from the input of that name, or of input in).
+        // col=@ or col=@in (set from the input of that name, or of input in); a group answers col# (a
+        // column it groups by) and col+ (a column it sums).
         private static string[] Token(string s)
         {
             int i;
+            if (s.EndsWith("#") || s.EndsWith("+")) return new string[] { s.Substring(0, s.Length - 1), s.Substring(s.Length - 1), "", "" };
             if ((i = s.IndexOf("=@")) > 0) return new string[] { s.Substring(0, i), "set", i + 2 < s.Length ? s.Substring(i + 2) : s.Substring(0, i), "" };
             if ((i = s.IndexOf('=')) > 0) return new string[] { s.Substring(0, i), "=", s.Substring(i + 1), "" };
             if ((i = s.IndexOf('<')) > 0) return new string[] { s.Substring(0, i), "eq", s.Substring(i + 1), "" };
@@ -130,13 +132,13 @@ namespace EI
             foreach (string[] c in l.cols)
             {
                 string v = Val(r, c[0]);
-                if (c[1] == "set") continue;
+                if (c[1] == "set" || c[1] == "#" || c[1] == "+") continue;
                 if (c[1] == "=") { if (select && v != c[2]) return false; continue; }
                 if (c[1] == "range")
                 {
                     string from = In(input, c[2]), to = In(input, c[3]);
                     if (from != "" && string.CompareOrdinal(v, from) < 0) return false;
-                    if (to != "" && string.CompareOrdinal(v, to) > 0) return false;
+                    if (to != "" && string.CompareOrdinal(v, 0, to, 0, to.Length) > 0) return false;
                     continue;
                 }
                 string want = In(input, c[2]);
@@ -191,6 +193,32 @@ namespace EI
                     }
                     output.blocks.Add(b);
                     return "查询成功，共" + b.rows.Count + "条记录";
+                case "group":
+                    Block g = new Block();
+                    Dictionary<string, List<string>> groups = new Dictionary<string, List<string>>();
+                    foreach (string[] c in l.cols) if (c[1] == "#" || c[1] == "+") g.names.Add(c[0]);
+                    foreach (DataRow r in Find(l, input[0], true))
+                    {
+                        string key = "";
+                        foreach (string[] c in l.cols) if (c[1] == "#") key += Val(r, c[0]) + "\t";
+                        List<string> row;
+                        if (!groups.TryGetValue(key, out row))
+                        {
+                            row = new List<string>();
+                            foreach (string[] c in l.cols) if (c[1] == "#" || c[1] == "+") row.Add(c[1] == "#" ? Val(r, c[0]) : "0");
+                            groups[key] = row;
+                            g.rows.Add(row);
+                        }
+                        int i = 0;
+                        foreach (string[] c in l.cols)
+                        {
+                            double v;
+                            if (c[1] == "+" && double.TryParse(Val(r, c[0]), out v)) row[i] = (double.Parse(row[i]) + v).ToString();
+                            if (c[1] == "#" || c[1] == "+") i++;
+                        }
+                    }
+                    output.blocks.Add(g);
+                    return "查询成功，共" + g.rows.Count + "条记录";
                 case "insert":
                     foreach (Dictionary<string, string> d in input)
                     {

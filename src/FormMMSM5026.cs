@@ -318,7 +318,7 @@ namespace MM
             iI.SetColVal(1, 4, str4);
             iI.SetColName(5, "mat_no");
             iI.SetColVal(1, 5, str5);
-            this.efGrid1.Subtotal(AggregateEnum.Clear);
+            this.efGrid2.Subtotal(AggregateEnum.Clear);
             EIInfo info2 = EITuxedo.CallService("mmsm70_inq2", iI);
             info2.GetBlockVal(this.efGrid2, true);
             if (info2.sys_info.flag == -1)

@@ -71,9 +71,9 @@ namespace EI
         private static string[] Token(string s)
         {
             int i;
-            if (s.EndsWith("#") || s.EndsWith("+")) return new string[] { s.Substring(0, s.Length - 1), s.Substring(s.Length - 1), "", "" };
             if ((i = s.IndexOf("=@")) > 0) return new string[] { s.Substring(0, i), "set", i + 2 < s.Length ? s.Substring(i + 2) : s.Substring(0, i), "" };
             if ((i = s.IndexOf('=')) > 0) return new string[] { s.Substring(0, i), "=", s.Substring(i + 1), "" };
+            if (s.EndsWith("#") || s.EndsWith("+")) return new string[] { s.Substring(0, s.Length - 1), s.Substring(s.Length - 1), "", "" };
             if ((i = s.IndexOf('<')) > 0) return new string[] { s.Substring(0, i), "eq", s.Substring(i + 1), "" };
             if (s.EndsWith("*")) return new string[] { s.TrimEnd('*'), "prefix", s.TrimEnd('*'), "" };
             if ((i = s.IndexOf(':')) > 0)

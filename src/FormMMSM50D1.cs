@@ -776,7 +776,7 @@ namespace MM
             {
                 this.efGrid1[rowSel, "check_option"] = true;
                 string str = this.efGrid1[rowSel, "mat_no"].ToString();
-                this.efGroupBox2.Text = "材料号[" + str + "]的修磨实绩信息输入区域：";
+                this.efGroupBox2.Text = "材料号[" + str + "]的退火实绩信息输入区域：";
                 this.query_mmsm51_1(str);
             }
         }
@@ -788,7 +788,7 @@ namespace MM
         private void FormMMSM50D1_EF_DO_F2(object sender, EF_Args e)
         {
             this.query_mmsm51();
-            int num = this.efGrid1.Rows.Count - 1;
+            int num = Math.Max(0, this.efGrid1.Rows.Count - 2);
             base.EFMsgInfo = "查询获得[" + num.ToString() + "]条物料主档信息";
         }
 

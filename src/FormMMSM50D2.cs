@@ -978,7 +978,7 @@ namespace MM
 
             // 记录笔数显示在MessageLabel上
             int rec_num;
-            rec_num=efGrid1.Rows.Count-1;
+            rec_num=Math.Max(0, efGrid1.Rows.Count-2);
             EFMsgInfo="查询获得["+rec_num.ToString()+"]条物料主档信息";
         }
 

@@ -184,7 +184,7 @@ namespace MM
         {
             query_mmsm51();
             int b;
-            b = efGrid1.Rows.Count - 1;
+            b = Math.Max(0, efGrid1.Rows.Count - 2);
             EFMsgInfo = "查询获得[" + b.ToString() + "]条物料主档信息";
         }
 

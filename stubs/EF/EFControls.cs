@@ -141,6 +141,8 @@ namespace EF
 
     public class EFDateTimePicker : DateTimePicker
     {
+        // As in .NET, a Text is read as any date text (mono's picker reads only its own format).
+        public override string Text { get { return base.Text; } set { if (string.IsNullOrEmpty(value)) base.Text = value; else Value = DateTime.Parse(value); } }
     }
 
     // EF's image button: a PictureBox that shows its text and acts on a click like a button.

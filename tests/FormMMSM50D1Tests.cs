@@ -30,11 +30,11 @@ namespace MM.Tests
     {
         protected T form;
         protected EFGrid grid;
-        private string pono, work, service;
+        private string pono, work, table;
 
-        protected ElectroslagResultTests(string pono, string work, string service)
+        protected ElectroslagResultTests(string pono, string work, string table)
         {
-            this.pono = pono; this.work = work; this.service = service;
+            this.pono = pono; this.work = work; this.table = table;
             form = Open<T>();
             grid = Get<EFGrid>(form, "efGrid1");
             Get<EFCheckBox>(form, "efCheckBox1").Checked = false;
@@ -85,11 +85,10 @@ namespace MM.Tests
             Press(form, 3);
             Assert.Empty(Messages);
             Assert.Equal("0", Text("lt_good_tube_num"));
-            if (service == null) return;
             Assert.Equal("新增1条记录成功", form.EFMsgInfo);
             DataSet db = new DataSet();
             db.ReadXml(Environment.GetEnvironmentVariable("MM_TUXEDO_DATA"));
-            DataRow r = db.Tables[service].Rows[0];
+            DataRow r = db.Tables[table].Select("mat_no='" + mat + "'")[0];
             Assert.Equal(new object[] { mat, "3.1", "1990", "0", "ok" },
                 new object[] { r["mat_no"], r["good_wt"], r["good_len"], r["scrap_num"], r["remark"] });
         }

@@ -45,7 +45,7 @@ namespace MM
             inStruct.SetColVal(1, 2, heat_no);
 
             inStruct.SetColName(3, "factory_flag");
-            inStruct.SetColVal(1, 3, "3");
+            inStruct.SetColVal(1, 3, "D");
 
             //调用服务
             efGrid2.Subtotal(C1.Win.C1FlexGrid.AggregateEnum.Clear);

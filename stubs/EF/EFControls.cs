@@ -141,6 +141,8 @@ namespace EF
 
     public class EFDateTimePicker : DateTimePicker
     {
+        // As in .NET, the text set is parsed in any date format (Mono's picker takes only its own).
+        public override string Text { get { return base.Text; } set { Value = DateTime.Parse(value); } }
     }
 
     // EF's image button: a PictureBox that shows its text and acts on a click like a button.

@@ -5,6 +5,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using System.IO;
 
 namespace EI
@@ -66,10 +67,13 @@ namespace EI
 
         // A column token: col (equal to the input of that name), col<in (equal to input in),
         // col* (begins with the input), col:from..to (between two inputs), col=value (a literal),
-        // col=@ or col=@in (set from the input of that name, or of input in).
+        // col=@ or col=@in (set from the input of that name, or of input in); a group answer's
+        // columns: col+ (grouped by) and col# (summed).
         private static string[] Token(string s)
         {
             int i;
+            if (s.EndsWith("+")) return new string[] { s.TrimEnd('+'), "group", "", "" };
+            if (s.EndsWith("#")) return new string[] { s.TrimEnd('#'), "sum", "", "" };
             if ((i = s.IndexOf("=@")) > 0) return new string[] { s.Substring(0, i), "set", i + 2 < s.Length ? s.Substring(i + 2) : s.Substring(0, i), "" };
             if ((i = s.IndexOf('=')) > 0) return new string[] { s.Substring(0, i), "=", s.Substring(i + 1), "" };
             if ((i = s.IndexOf('<')) > 0) return new string[] { s.Substring(0, i), "eq", s.Substring(i + 1), "" };
@@ -97,6 +101,12 @@ namespace EI
             return r.Table.Columns.Contains(col) && r[col] != DBNull.Value ? r[col].ToString() : "";
         }
 
+        private static decimal Num(string s)
+        {
+            decimal v;
+            return decimal.TryParse(s, NumberStyles.Any, CultureInfo.InvariantCulture, out v) ? v : 0;
+        }
+
         private static string In(Dictionary<string, string> input, string name)
         {
             string v;
@@ -104,7 +114,7 @@ namespace EI
         }
 
         // The input rows: block 1 (its ticked rows where it comes from a grid), each with the first
-        // row of every further block added.
+        // row of every further block added (a further block's value wins).
         private static List<Dictionary<string, string>> Input(EIInfo info)
         {
             List<Dictionary<string, string>> rows = new List<Dictionary<string, string>>();
@@ -121,7 +131,7 @@ namespace EI
             for (int k = 1; k < info.blocks.Count; k++)
                 foreach (Dictionary<string, string> d in rows)
                     for (int c = 0; c < info.blocks[k].names.Count; c++)
-                        if (!d.ContainsKey(info.blocks[k].names[c])) d[info.blocks[k].names[c]] = info.blocks[k].Get(1, c);
+                        if (info.blocks[k].names[c] != "") d[info.blocks[k].names[c]] = info.blocks[k].Get(1, c);
             return rows;
         }
 
@@ -130,13 +140,13 @@ namespace EI
             foreach (string[] c in l.cols)
             {
                 string v = Val(r, c[0]);
-                if (c[1] == "set") continue;
+                if (c[1] == "set" || c[1] == "group" || c[1] == "sum") continue;
                 if (c[1] == "=") { if (select && v != c[2]) return false; continue; }
                 if (c[1] == "range")
                 {
                     string from = In(input, c[2]), to = In(input, c[3]);
                     if (from != "" && string.CompareOrdinal(v, from) < 0) return false;
-                    if (to != "" && string.CompareOrdinal(v, to) > 0) return false;
+                    if (to != "" && string.CompareOrdinal(v, 0, to, 0, to.Length) > 0) return false;
                     continue;
                 }
                 string want = In(input, c[2]);
@@ -156,7 +166,7 @@ namespace EI
 
         private static bool IsKey(Line l, string col)
         {
-            foreach (string[] c in l.cols) if (c[0] == col && c[1] != "=" && c[1] != "set") return true;
+            foreach (string[] c in l.cols) if (c[0] == col && c[1] != "=" && c[1] != "set" && c[1] != "group" && c[1] != "sum") return true;
             return false;
         }
 
@@ -174,6 +184,25 @@ namespace EI
             return any;
         }
 
+        // page: the input's page (1-based) of `line` rows (all rows without a line), then a block
+        // with now_page, total_page and total_line.
+        private static void Page(Block b, Dictionary<string, string> input, EIInfo output)
+        {
+            int line, page, total = b.rows.Count;
+            int.TryParse(In(input, "line"), out line);
+            int.TryParse(In(input, "page"), out page);
+            if (line <= 0) line = Math.Max(total, 1);
+            int pages = (total + line - 1) / line;
+            page = Math.Min(Math.Max(page, 1), pages);
+            Block p = new Block(), info = new Block();
+            p.names = b.names;
+            if (page > 0) p.rows = b.rows.GetRange((page - 1) * line, Math.Min(line, total - (page - 1) * line));
+            info.names.AddRange(new string[] { "now_page", "total_page", "total_line" });
+            info.rows.Add(new List<string>(new string[] { page.ToString(), pages.ToString(), total.ToString() }));
+            output.blocks.Add(p);
+            output.blocks.Add(info);
+        }
+
         private static string Run(Line l, List<Dictionary<string, string>> input, EIInfo output)
         {
             DataTable t = Table(l.table);
@@ -181,6 +210,7 @@ namespace EI
             switch (l.verb)
             {
                 case "select":
+                case "page":
                     Block b = new Block();
                     foreach (DataColumn c in t.Columns) b.names.Add(c.ColumnName);
                     foreach (DataRow r in Find(l, input[0], true))
@@ -189,12 +219,33 @@ namespace EI
                         foreach (DataColumn c in t.Columns) row.Add(Val(r, c.ColumnName));
                         b.rows.Add(row);
                     }
-                    output.blocks.Add(b);
+                    if (l.verb == "page") Page(b, input[0], output); else output.blocks.Add(b);
                     return "查询成功，共" + b.rows.Count + "条记录";
+                case "group":
+                    Block g = new Block();
+                    Dictionary<string, List<string>> seen = new Dictionary<string, List<string>>();
+                    foreach (string[] c in l.cols) if (c[1] == "group" || c[1] == "sum") g.names.Add(c[0]);
+                    foreach (DataRow r in Find(l, input[0], true))
+                    {
+                        string key = "";
+                        foreach (string[] c in l.cols) if (c[1] == "group") key += Val(r, c[0]) + "\t";
+                        List<string> row;
+                        if (!seen.TryGetValue(key, out row)) { row = new List<string>(); g.rows.Add(seen[key] = row); }
+                        int k = 0;
+                        foreach (string[] c in l.cols)
+                        {
+                            if (c[1] != "group" && c[1] != "sum") continue;
+                            if (row.Count <= k) row.Add(c[1] == "group" ? Val(r, c[0]) : "0");
+                            if (c[1] == "sum") row[k] = (Num(row[k]) + Num(Val(r, c[0]))).ToString(CultureInfo.InvariantCulture);
+                            k++;
+                        }
+                    }
+                    output.blocks.Add(g);
+                    return "查询成功，共" + g.rows.Count + "条记录";
                 case "insert":
                     foreach (Dictionary<string, string> d in input)
                     {
-                        if (l.cols.Count > 0 && Find(l, d, false).Count > 0) throw new Refused("记录已存在，新增失败！");
+                        if (l.cols.Exists(delegate(string[] c) { return IsKey(l, c[0]); }) && Find(l, d, false).Count > 0) throw new Refused("记录已存在，新增失败！");
                         DataRow r = t.NewRow();
                         foreach (KeyValuePair<string, string> kv in d) { Column(t, kv.Key); r[kv.Key] = kv.Value; }
                         SetLiterals(r, l, d);

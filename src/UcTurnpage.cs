@@ -48,7 +48,6 @@ namespace MM
             this.ck_page.Name = "ck_page";
             this.ck_page.Size = new System.Drawing.Size(76, 16);
             this.ck_page.Text = "分页查询";
-            this.ck_page.CheckedChanged += new EventHandler(this.ck_page_CheckedChanged);
             this.per_page.EFCname = "每页：";
             this.per_page.EFEnterText = "200";
             this.per_page.Location = new System.Drawing.Point(82, 4);
@@ -115,15 +114,6 @@ namespace MM
         {
             get { return table_name; }
             set { table_name = value; }
-        }
-
-        private void ck_page_CheckedChanged(object sender, EventArgs e)
-        {
-            this.per_page.Enabled = this.ck_page.Checked;
-            this.change_page.Enabled = this.ck_page.Checked;
-            this.button1.Enabled = this.ck_page.Checked;
-            this.page_up.Enabled = this.ck_page.Checked;
-            this.page_down.Enabled = this.ck_page.Checked;
         }
 
         /// <summary>

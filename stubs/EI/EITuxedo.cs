@@ -159,7 +159,7 @@ namespace EI
 
         private static bool IsKey(Line l, string col)
         {
-            foreach (string[] c in l.cols) if (c[0] == col && c[1] != "=" && c[1] != "set") return true;
+            foreach (string[] c in l.cols) if (c[0] == col && c[1] != "=" && c[1] != "set" && c[1] != "#" && c[1] != "+") return true;
             return false;
         }
 
@@ -177,6 +177,25 @@ namespace EI
             return any;
         }
 
+        // page: the input's page (1-based) of `line` rows (all rows without a line), then a block
+        // with now_page, total_page and total_line.
+        private static void Page(Block b, Dictionary<string, string> input, EIInfo output)
+        {
+            int line, page, total = b.rows.Count;
+            int.TryParse(In(input, "line"), out line);
+            int.TryParse(In(input, "page"), out page);
+            if (line <= 0) line = Math.Max(total, 1);
+            int pages = (total + line - 1) / line;
+            page = Math.Min(Math.Max(page, 1), pages);
+            Block p = new Block(), info = new Block();
+            p.names = b.names;
+            if (page > 0) p.rows = b.rows.GetRange((page - 1) * line, Math.Min(line, total - (page - 1) * line));
+            info.names.AddRange(new string[] { "now_page", "total_page", "total_line" });
+            info.rows.Add(new List<string>(new string[] { page.ToString(), pages.ToString(), total.ToString() }));
+            output.blocks.Add(p);
+            output.blocks.Add(info);
+        }
+
         private static string Run(Line l, List<Dictionary<string, string>> input, EIInfo output)
         {
             DataTable t = Table(l.table);
@@ -184,6 +203,7 @@ namespace EI
             switch (l.verb)
             {
                 case "select":
+                case "page":
                     Block b = new Block();
                     foreach (DataColumn c in t.Columns) b.names.Add(c.ColumnName);
                     foreach (DataRow r in Find(l, input[0], true))
@@ -192,7 +212,7 @@ namespace EI
                         foreach (DataColumn c in t.Columns) row.Add(Val(r, c.ColumnName));
                         b.rows.Add(row);
                     }
-                    output.blocks.Add(b);
+                    if (l.verb == "page") Page(b, input[0], output); else output.blocks.Add(b);
                     return "查询成功，共" + b.rows.Count + "条记录";
                 case "group":
                     Block g = new Block();
@@ -223,7 +243,7 @@ namespace EI
                 case "insert":
                     foreach (Dictionary<string, string> d in input)
                     {
-                        if (l.cols.Count > 0 && Find(l, d, false).Count > 0) throw new Refused("记录已存在，新增失败！");
+                        if (l.cols.Exists(delegate(string[] c) { return IsKey(l, c[0]); }) && Find(l, d, false).Count > 0) throw new Refused("记录已存在，新增失败！");
                         DataRow r = t.NewRow();
                         foreach (KeyValuePair<string, string> kv in d) { Column(t, kv.Key); r[kv.Key] = kv.Value; }
                         SetLiterals(r, l, d);

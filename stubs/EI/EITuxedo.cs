@@ -5,6 +5,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using System.IO;
 
 namespace EI
@@ -66,10 +67,13 @@ namespace EI
 
         // A column token: col (equal to the input of that name), col<in (equal to input in),
         // col* (begins with the input), col:from..to (between two inputs), col=value (a literal),
-        // col=@ or col=@in (set from the input of that name, or of input in).
+        // col=@ or col=@in (set from the input of that name, or of input in); a group answer's
+        // columns: col+ (grouped by) and col# (summed).
         private static string[] Token(string s)
         {
             int i;
+            if (s.EndsWith("+")) return new string[] { s.TrimEnd('+'), "group", "", "" };
+            if (s.EndsWith("#")) return new string[] { s.TrimEnd('#'), "sum", "", "" };
             if ((i = s.IndexOf("=@")) > 0) return new string[] { s.Substring(0, i), "set", i + 2 < s.Length ? s.Substring(i + 2) : s.Substring(0, i), "" };
             if ((i = s.IndexOf('=')) > 0) return new string[] { s.Substring(0, i), "=", s.Substring(i + 1), "" };
             if ((i = s.IndexOf('<')) > 0) return new string[] { s.Substring(0, i), "eq", s.Substring(i + 1), "" };
@@ -97,6 +101,12 @@ namespace EI
             return r.Table.Columns.Contains(col) && r[col] != DBNull.Value ? r[col].ToString() : "";
         }
 
+        private static decimal Num(string s)
+        {
+            decimal v;
+            return decimal.TryParse(s, NumberStyles.Any, CultureInfo.InvariantCulture, out v) ? v : 0;
+        }
+
         private static string In(Dictionary<string, string> input, string name)
         {
             string v;
@@ -104,7 +114,7 @@ namespace EI
         }
 
         // The input rows: block 1 (its ticked rows where it comes from a grid), each with the first
-        // row of every further block added.
+        // row of every further block added (a further block's value wins).
         private static List<Dictionary<string, string>> Input(EIInfo info)
         {
             List<Dictionary<string, string>> rows = new List<Dictionary<string, string>>();
@@ -121,7 +131,7 @@ namespace EI
             for (int k = 1; k < info.blocks.Count; k++)
                 foreach (Dictionary<string, string> d in rows)
                     for (int c = 0; c < info.blocks[k].names.Count; c++)
-                        if (!d.ContainsKey(info.blocks[k].names[c])) d[info.blocks[k].names[c]] = info.blocks[k].Get(1, c);
+                        if (info.blocks[k].names[c] != "") d[info.blocks[k].names[c]] = info.blocks[k].Get(1, c);
             return rows;
         }
 
@@ -130,7 +140,7 @@ namespace EI
             foreach (string[] c in l.cols)
             {
                 string v = Val(r, c[0]);
-                if (c[1] == "set") continue;
+                if (c[1] == "set" || c[1] == "group" || c[1] == "sum") continue;
                 if (c[1] == "=") { if (select && v != c[2]) return false; continue; }
                 if (c[1] == "range")
                 {
@@ -156,7 +166,7 @@ namespace EI
 
         private static bool IsKey(Line l, string col)
         {
-            foreach (string[] c in l.cols) if (c[0] == col && c[1] != "=" && c[1] != "set") return true;
+            foreach (string[] c in l.cols) if (c[0] == col && c[1] != "=" && c[1] != "set" && c[1] != "group" && c[1] != "sum") return true;
             return false;
         }
 
@@ -191,10 +201,31 @@ namespace EI
                     }
                     output.blocks.Add(b);
                     return "查询成功，共" + b.rows.Count + "条记录";
+                case "group":
+                    Block g = new Block();
+                    Dictionary<string, List<string>> seen = new Dictionary<string, List<string>>();
+                    foreach (string[] c in l.cols) if (c[1] == "group" || c[1] == "sum") g.names.Add(c[0]);
+                    foreach (DataRow r in Find(l, input[0], true))
+                    {
+                        string key = "";
+                        foreach (string[] c in l.cols) if (c[1] == "group") key += Val(r, c[0]) + "\t";
+                        List<string> row;
+                        if (!seen.TryGetValue(key, out row)) { row = new List<string>(); g.rows.Add(seen[key] = row); }
+                        int k = 0;
+                        foreach (string[] c in l.cols)
+                        {
+                            if (c[1] != "group" && c[1] != "sum") continue;
+                            if (row.Count <= k) row.Add(c[1] == "group" ? Val(r, c[0]) : "0");
+                            if (c[1] == "sum") row[k] = (Num(row[k]) + Num(Val(r, c[0]))).ToString(CultureInfo.InvariantCulture);
+                            k++;
+                        }
+                    }
+                    output.blocks.Add(g);
+                    return "查询成功，共" + g.rows.Count + "条记录";
                 case "insert":
                     foreach (Dictionary<string, string> d in input)
                     {
-                        if (l.cols.Count > 0 && Find(l, d, false).Count > 0) throw new Refused("记录已存在，新增失败！");
+                        if (l.cols.Exists(delegate(string[] c) { return IsKey(l, c[0]); }) && Find(l, d, false).Count > 0) throw new Refused("记录已存在，新增失败！");
                         DataRow r = t.NewRow();
                         foreach (KeyValuePair<string, string> kv in d) { Column(t, kv.Key); r[kv.Key] = kv.Value; }
                         SetLiterals(r, l, d);

@@ -188,9 +188,9 @@ namespace MM
             this.efGrid1.EFAllowMenuNew = true;
             this.efGrid1.EFAllowMenuSaveAs = true;
             this.efGrid1.EFChoiceCount = 0;
-            this.efGrid1.EFCols = ((uint)(3u));
-            this.efGrid1.EFRows = ((uint)(2u));
-            this.efGrid1.EFUserCols = ((uint)(2u));
+            this.efGrid1.EFCols = ((int)(3u));
+            this.efGrid1.EFRows = ((int)(2u));
+            this.efGrid1.EFUserCols = ((int)(2u));
             this.efGrid1.EFUserRows = 1;
             this.efGrid1.Location = new System.Drawing.Point(12, 137);
             this.efGrid1.Name = "efGrid1";

@@ -14,7 +14,7 @@ namespace EI
     {
         private class Line
         {
-            public string name, verb, table;
+            public string name, verb, table, from;
             public List<string[]> cols = new List<string[]>(); // {table column, kind, input or value, range end}
         }
 
@@ -48,7 +48,7 @@ namespace EI
                     string[] f = raw.Trim().Split(new char[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries);
                     if (f.Length < 3 || f[0].StartsWith("#")) continue;
                     Line l = new Line();
-                    l.name = f[0]; l.verb = f[1]; l.table = f[2];
+                    l.name = f[0]; l.verb = f[1]; l.from = f[2].Split('>')[0]; l.table = f[2].Substring(f[2].IndexOf('>') + 1);
                     for (int i = 3; i < f.Length; i++) l.cols.Add(Token(f[i]));
                     catalogue.Add(l);
                 }
@@ -68,10 +68,15 @@ namespace EI
         // A column token: col (equal to the input of that name), col<in (equal to input in),
         // col* (begins with the input), col:from..to (between two inputs), col=value (a literal),
         // col=@ or col=@in (set from the input of that name, or of input in); a group answer's
-        // columns: col+ (grouped by) and col# (summed).
+        // columns: col+ (grouped by) and col# (summed); an update or copy also takes col-=in (less the
+        // input, refused where nothing would be left), col&=in (the input appended) and col% (the value
+        // with the first free two-digit number appended).
         private static string[] Token(string s)
         {
             int i;
+            if ((i = s.IndexOf("-=")) > 0) return new string[] { s.Substring(0, i), "sub", s.Substring(i + 2), "" };
+            if ((i = s.IndexOf("&=")) > 0) return new string[] { s.Substring(0, i), "app", s.Substring(i + 2), "" };
+            if (s.EndsWith("%")) return new string[] { s.TrimEnd('%'), "new", "", "" };
             if (s.EndsWith("+")) return new string[] { s.TrimEnd('+'), "group", "", "" };
             if (s.EndsWith("#")) return new string[] { s.TrimEnd('#'), "sum", "", "" };
             if ((i = s.IndexOf("=@")) > 0) return new string[] { s.Substring(0, i), "set", i + 2 < s.Length ? s.Substring(i + 2) : s.Substring(0, i), "" };
@@ -135,12 +140,14 @@ namespace EI
             return rows;
         }
 
+        private const string Sets = " set group sum sub app new ";
+
         private static bool Match(DataRow r, Line l, Dictionary<string, string> input, bool select)
         {
             foreach (string[] c in l.cols)
             {
                 string v = Val(r, c[0]);
-                if (c[1] == "set" || c[1] == "group" || c[1] == "sum") continue;
+                if (Sets.Contains(" " + c[1] + " ")) continue;
                 if (c[1] == "=") { if (select && v != c[2]) return false; continue; }
                 if (c[1] == "range")
                 {
@@ -159,14 +166,14 @@ namespace EI
         private static List<DataRow> Find(Line l, Dictionary<string, string> input, bool select)
         {
             List<DataRow> found = new List<DataRow>();
-            foreach (DataRow r in Table(l.table).Rows)
+            foreach (DataRow r in Table(l.from).Rows)
                 if (r.RowState != DataRowState.Deleted && Match(r, l, input, select)) found.Add(r);
             return found;
         }
 
         private static bool IsKey(Line l, string col)
         {
-            foreach (string[] c in l.cols) if (c[0] == col && c[1] != "=" && c[1] != "set" && c[1] != "group" && c[1] != "sum") return true;
+            foreach (string[] c in l.cols) if (c[0] == col && c[1] != "=" && !Sets.Contains(" " + c[1] + " ")) return true;
             return false;
         }
 
@@ -178,10 +185,27 @@ namespace EI
             {
                 if (c[1] == "=") r[c[0]] = c[2];
                 else if (c[1] == "set") r[c[0]] = In(input, c[2]);
+                else if (c[1] == "app") r[c[0]] = Val(r, c[0]) + In(input, c[2]);
+                else if (c[1] == "new") r[c[0]] = Free(r, c[0]);
+                else if (c[1] == "sub")
+                {
+                    decimal v = Num(Val(r, c[0])) - Num(In(input, c[2]));
+                    if (v <= 0) throw new Refused("[" + c[0] + "]不足，操作失败！");
+                    r[c[0]] = v.ToString(CultureInfo.InvariantCulture);
+                }
                 else continue;
                 any = true;
             }
             return any;
+        }
+
+        private static string Free(DataRow r, string col)
+        {
+            for (int i = 1; ; i++)
+            {
+                string v = Val(r, col) + i.ToString("00");
+                if (r.Table.Select(col + " = '" + v.Replace("'", "''") + "'").Length == 0) return v;
+            }
         }
 
         private static string Run(Line l, List<Dictionary<string, string>> input, EIInfo output)
@@ -225,7 +249,7 @@ namespace EI
                 case "insert":
                     foreach (Dictionary<string, string> d in input)
                     {
-                        if (l.cols.Exists(delegate(string[] c) { return IsKey(l, c[0]); }) && Find(l, d, false).Count > 0) throw new Refused("记录已存在，新增失败！");
+                        if (l.cols.Count > 0 && Find(l, d, false).Count > 0) throw new Refused("记录已存在，新增失败！");
                         DataRow r = t.NewRow();
                         foreach (KeyValuePair<string, string> kv in d) { Column(t, kv.Key); r[kv.Key] = kv.Value; }
                         SetLiterals(r, l, d);
@@ -233,6 +257,40 @@ namespace EI
                         n++;
                     }
                     return "新增" + n + "条记录成功";
+                case "copy":
+                    foreach (Dictionary<string, string> d in input)
+                    {
+                        List<DataRow> found = Find(l, d, false);
+                        if (found.Count == 0) throw new Refused("记录不存在，操作失败！");
+                        foreach (DataRow r in found)
+                        {
+                            foreach (DataColumn c in r.Table.Columns) Column(t, c.ColumnName);
+                            DataRow copy = t.NewRow();
+                            foreach (DataColumn c in r.Table.Columns) copy[c.ColumnName] = r[c];
+                            SetLiterals(copy, l, d);
+                            t.Rows.Add(copy);
+                            n++;
+                        }
+                    }
+                    return "新增" + n + "条记录成功";
+                case "merge":
+                    foreach (Dictionary<string, string> d in input)
+                    {
+                        string[] k = l.cols[0];
+                        DataRow into = null, from = null;
+                        foreach (DataRow r in t.Rows)
+                        {
+                            if (r.RowState == DataRowState.Deleted) continue;
+                            if (Val(r, k[0]) == In(d, k[2])) into = r;
+                            else if (Val(r, k[0]) == In(d, k[3])) from = r;
+                        }
+                        if (into == null || from == null) throw new Refused("记录不存在，操作失败！");
+                        foreach (string[] c in l.cols)
+                            if (c[1] == "sum") into[c[0]] = (Num(Val(into, c[0])) + Num(Val(from, c[0]))).ToString(CultureInfo.InvariantCulture);
+                        from.Delete();
+                        n++;
+                    }
+                    return "合并" + n + "条记录成功";
                 case "update":
                 case "delete":
                     foreach (Dictionary<string, string> d in input)

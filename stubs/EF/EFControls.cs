@@ -41,6 +41,17 @@ namespace EF
 
         internal bool IsTotalRow(int r) { return rows[r].total; }
 
+        // EFAllowMenuChoice: a right click on a data row offers "选择", which ticks or unticks it.
+        protected override void OnMouseUp(MouseEventArgs e)
+        {
+            base.OnMouseUp(e);
+            int r = RowSel, c = ColIndex("check_option");
+            if (e.Button != MouseButtons.Right || !EFAllowMenuChoice || c < 1 || r < 1 || r >= rows.Count || rows[r].total) return;
+            ContextMenuStrip m = new ContextMenuStrip();
+            m.Items.Add("选择", null, delegate { this[r, c] = !(this[r, c] is bool && (bool)this[r, c]); });
+            m.Show(this, e.Location);
+        }
+
         // Shows a result block: check_option first, the named columns the grid has, then the block's others.
         internal void Load(List<string> names, List<List<string>> data)
         {

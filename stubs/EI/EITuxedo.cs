@@ -149,11 +149,11 @@ namespace EI
                 string v = Val(r, c[0]);
                 if (Sets.Contains(" " + c[1] + " ")) continue;
                 if (c[1] == "=") { if (select && v != c[2]) return false; continue; }
-                if (c[1] == "range")
+                if (c[1] == "range") // a bound shorter than the value (a day for a time) compares its beginning
                 {
                     string from = In(input, c[2]), to = In(input, c[3]);
                     if (from != "" && string.CompareOrdinal(v, from) < 0) return false;
-                    if (to != "" && string.CompareOrdinal(v, to) > 0) return false;
+                    if (to != "" && string.CompareOrdinal(v.Length > to.Length ? v.Substring(0, to.Length) : v, to) > 0) return false;
                     continue;
                 }
                 string want = In(input, c[2]);

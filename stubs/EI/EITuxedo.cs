@@ -332,22 +332,6 @@ namespace EI
                         n++;
                     }
                     return "合并" + n + "条记录成功";
-                case "update":
-                case "delete":
-                    foreach (Dictionary<string, string> d in input)
-                    {
-                        List<DataRow> found = Find(l, d, false);
-                        if (found.Count == 0) throw new Refused("记录不存在，操作失败！");
-                        foreach (DataRow r in found)
-                        {
-                            if (l.verb == "delete") { r.Delete(); n++; continue; }
-                            if (!SetLiterals(r, l, d))
-                                foreach (KeyValuePair<string, string> kv in d)
-                                    if (t.Columns.Contains(kv.Key) && !IsKey(l, kv.Key)) r[kv.Key] = kv.Value;
-                            n++;
-                        }
-                    }
-                    return (l.verb == "delete" ? "删除" : "修改") + n + "条记录成功";
             }
             throw new Refused("服务[" + l.name + "]的动作[" + l.verb + "]不明");
         }

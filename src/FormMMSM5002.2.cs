@@ -20,23 +20,23 @@ namespace MM
 			double cActual = 0.0;
 			double nActual = 0.0;
 			string remark = "";
-			if (!this.mmSource.chk_zero(this.lt_temp, "温度", "0"))
+			if (!mmSource.chk_zero(this.lt_temp, "温度", "0"))
 			{
 				return;
 			}
-			if (!this.mmSource.chk_zero(this.lt_o_actual, "氧实绩", "0"))
+			if (!mmSource.chk_zero(this.lt_o_actual, "氧实绩", "0"))
 			{
 				return;
 			}
-			if (!this.mmSource.chk_zero(this.lt_h_actual, "氢实绩", "0"))
+			if (!mmSource.chk_zero(this.lt_h_actual, "氢实绩", "0"))
 			{
 				return;
 			}
-			if (!this.mmSource.chk_zero(this.lt_c_actual, "碳实绩", "0"))
+			if (!mmSource.chk_zero(this.lt_c_actual, "碳实绩", "0"))
 			{
 				return;
 			}
-			if (!this.mmSource.chk_zero(this.lt_n_actual, "氮实绩", "0"))
+			if (!mmSource.chk_zero(this.lt_n_actual, "氮实绩", "0"))
 			{
 				return;
 			}
@@ -108,36 +108,36 @@ namespace MM
 			string consumeName = "";
 			double consumeWt = 0.0;
 			string remark = "";
-			if (!this.mmSource.chk_cbBox(this.lt_consume_name, "能源消耗"))
+			if (!mmSource.chk_cbBox(this.lt_consume_name, "能源消耗"))
 			{
 				return;
 			}
 			if (this.lt_consume_name.Text == "冶炼电耗")
 			{
-				if (!this.mmSource.chk_zero(this.lt_start_reading, "开始读数", "1"))
+				if (!mmSource.chk_zero(this.lt_start_reading, "开始读数", "1"))
 				{
 					return;
 				}
-				if (!this.mmSource.chk_zero(this.lt_end_reading, "结束读数", "1"))
+				if (!mmSource.chk_zero(this.lt_end_reading, "结束读数", "1"))
 				{
 					return;
 				}
-				if (!this.mmSource.chk_zero(this.lt_consume_qty, "能源消耗", "0"))
+				if (!mmSource.chk_zero(this.lt_consume_qty, "能源消耗", "0"))
 				{
 					return;
 				}
 			}
 			else
 			{
-				if (!this.mmSource.chk_zero(this.lt_consume_qty, "能源消耗", "1"))
+				if (!mmSource.chk_zero(this.lt_consume_qty, "能源消耗", "1"))
 				{
 					return;
 				}
-				if (!this.mmSource.chk_zero(this.lt_start_reading, "开始读数", "0"))
+				if (!mmSource.chk_zero(this.lt_start_reading, "开始读数", "0"))
 				{
 					return;
 				}
-				if (!this.mmSource.chk_zero(this.lt_end_reading, "结束读数", "0"))
+				if (!mmSource.chk_zero(this.lt_end_reading, "结束读数", "0"))
 				{
 					return;
 				}
@@ -410,19 +410,19 @@ namespace MM
 			EIInfo inInfo = new EIInfo();
 			EIInfo outInfo;
 			string remark = "";
-			if (!this.mmSource.chk_zero(this.lt_ar_in_temp, "进站温度", "1"))
+			if (!mmSource.chk_zero(this.lt_ar_in_temp, "进站温度", "1"))
 			{
 				return;
 			}
-			if (!this.mmSource.chk_zero(this.lt_ar_out_temp, "出站温度", "1"))
+			if (!mmSource.chk_zero(this.lt_ar_out_temp, "出站温度", "1"))
 			{
 				return;
 			}
-			if (!this.mmSource.chk_zero(this.lt_ar_blow_time2, "吹氩时间", "1"))
+			if (!mmSource.chk_zero(this.lt_ar_blow_time2, "吹氩时间", "1"))
 			{
 				return;
 			}
-			if (!this.mmSource.chk_zero(this.lt_ar_flux, "氩流量", "0"))
+			if (!mmSource.chk_zero(this.lt_ar_flux, "氩流量", "0"))
 			{
 				return;
 			}

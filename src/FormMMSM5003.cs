@@ -6,7 +6,6 @@ using System.Windows.Forms;
 
 #region 名空间
 
-using Base;
 using C1.Win.C1FlexGrid;
 using System.Data.OleDb;
 using EF;

@@ -42,6 +42,7 @@ namespace EF
         internal bool IsTotalRow(int r) { return rows[r].total; }
 
         // Shows a result block: check_option first, the named columns the grid has, then the block's others.
+        // The cursor goes to the first data row, as on binding.
         internal void Load(List<string> names, List<List<string>> data)
         {
             int ck = ColIndex("check_option");
@@ -67,7 +68,7 @@ namespace EF
                 rows.Add(r);
             }
             styles.Clear();
-            Select(-1, -1);
+            Select(data.Count > 0 ? 1 : -1, -1);
         }
 
         // Appends a total row with the sums of the named columns.

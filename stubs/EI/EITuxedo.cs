@@ -66,11 +66,16 @@ namespace EI
 
         // A column token: col (equal to the input of that name), col<in (equal to input in),
         // col* (begins with the input), col:from..to (between two inputs), col=value (a literal),
-        // col=@ or col=@in (set from the input of that name, or of input in).
+        // col=@ or col=@in (set from the input of that name, or of input in), col=@in^table.key (set from
+        // col of the row of table whose key equals input in).
         private static string[] Token(string s)
         {
             int i;
-            if ((i = s.IndexOf("=@")) > 0) return new string[] { s.Substring(0, i), "set", i + 2 < s.Length ? s.Substring(i + 2) : s.Substring(0, i), "" };
+            if ((i = s.IndexOf("=@")) > 0)
+            {
+                string[] r = s.Substring(i + 2).Split('^');
+                return new string[] { s.Substring(0, i), "set", r[0].Length > 0 ? r[0] : s.Substring(0, i), r.Length > 1 ? r[1] : "" };
+            }
             if ((i = s.IndexOf('=')) > 0) return new string[] { s.Substring(0, i), "=", s.Substring(i + 1), "" };
             if ((i = s.IndexOf('<')) > 0) return new string[] { s.Substring(0, i), "eq", s.Substring(i + 1), "" };
             if (s.EndsWith("*")) return new string[] { s.TrimEnd('*'), "prefix", s.TrimEnd('*'), "" };
@@ -167,11 +172,19 @@ namespace EI
             foreach (string[] c in l.cols)
             {
                 if (c[1] == "=") r[c[0]] = c[2];
-                else if (c[1] == "set") r[c[0]] = In(input, c[2]);
+                else if (c[1] == "set") r[c[0]] = c[3] == "" ? In(input, c[2]) : Look(c[3], In(input, c[2]), c[0]);
                 else continue;
                 any = true;
             }
             return any;
+        }
+
+        private static string Look(string tableKey, string want, string col)
+        {
+            string[] f = tableKey.Split('.');
+            foreach (DataRow x in Table(f[0]).Rows)
+                if (x.RowState != DataRowState.Deleted && Val(x, f[1]) == want) return Val(x, col);
+            return "";
         }
 
         private static string Run(Line l, List<Dictionary<string, string>> input, EIInfo output)

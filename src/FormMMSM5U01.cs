@@ -383,7 +383,7 @@ namespace MM
                 }
             }
 
-            retInfo = EITuxedo.CallService("mmsm73_cmt", inInfo);
+            retInfo = EITuxedo.CallService("mmsm71_cmt", inInfo);
             EFMsgInfo = retInfo.sys_info.msg;
             if (retInfo.sys_info.flag == -1)
             {

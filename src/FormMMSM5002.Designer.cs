@@ -1840,7 +1840,7 @@ namespace MM
             // lt_ar_in_temp
             // 
             this.lt_ar_in_temp.EFArrange = EF.ArrangeMode.EF_Horizon;
-            this.lt_ar_in_temp.EFCname = "出站温度：";
+            this.lt_ar_in_temp.EFCname = "进站温度：";
             this.lt_ar_in_temp.EFEname = null;
             this.lt_ar_in_temp.EFEnterText = "";
             this.lt_ar_in_temp.EFLeaveExpression = ".*";
@@ -1855,7 +1855,7 @@ namespace MM
             // lt_ar_out_temp
             // 
             this.lt_ar_out_temp.EFArrange = EF.ArrangeMode.EF_Horizon;
-            this.lt_ar_out_temp.EFCname = "进站温度：";
+            this.lt_ar_out_temp.EFCname = "出站温度：";
             this.lt_ar_out_temp.EFEname = null;
             this.lt_ar_out_temp.EFEnterText = "";
             this.lt_ar_out_temp.EFLeaveExpression = ".*";

@@ -65,7 +65,7 @@ namespace MM
                 lt_end_shift_no.EFEnterText = mmSource.get_shift_no(lobjResult.GetColVal(1, "end_shift_no").ToString().Trim());
                 lt_arrive_temp.EFEnterText = lobjResult.GetColVal(1, "arrive_temp").ToString().Trim();
                 lt_final_temp.EFEnterText = lobjResult.GetColVal(1, "final_temp").ToString().Trim();
-                lt_remark_weather.EFEnterText = lobjResult.GetColVal(1, "remark_weather").ToString().Trim();
+                cbo_remark_weather.Text = lobjResult.GetColVal(1, "remark_weather").ToString().Trim();
                 cbo_ladle_no2.Text = lobjResult.GetColVal(1, "ladle_no").ToString().Trim();
                 lt_ladle_life.EFEnterText = lobjResult.GetColVal(1, "ladle_life").ToString().Trim();
                 lt_furnace_cover_age.EFEnterText = lobjResult.GetColVal(1, "furnace_cover_age").ToString().Trim();

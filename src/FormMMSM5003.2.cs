@@ -46,7 +46,7 @@ namespace MM
                 this.lt_start_shift_no.EFEnterText = mmSource.get_shift_no(info2.GetColVal(1, "start_shift_no").ToString().Trim());
                 this.lt_end_grp_no.EFEnterText = mmSource.get_grp_no(info2.GetColVal(1, "end_grp_no").ToString().Trim());
                 this.lt_end_shift_no.EFEnterText = mmSource.get_shift_no(info2.GetColVal(1, "end_shift_no").ToString().Trim());
-                this.lt_remark_weather.EFEnterText = info2.GetColVal(1, "remark_weather").ToString().Trim();
+                this.cbo_remark_weather.Text = info2.GetColVal(1, "remark_weather").ToString().Trim();
                 str3 = info2.GetColVal(1, "act_land_time").ToString().Trim();
                 str4 = info2.GetColVal(1, "ladle_close_time").ToString().Trim();
                 str5 = info2.GetColVal(1, "start_time_td_dry").ToString().Trim();

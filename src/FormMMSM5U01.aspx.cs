@@ -99,7 +99,7 @@ namespace MM
             qty = Int64.Parse(lt_qty.EFEnterText.Trim());
             cross_shp_code = cbo_cross_shp_code.Text.Trim(); //选择
             hot_send_flag = cbo_hot_send_flag.Text.Trim(); //选择
-            remark = lt_remark3.EFEnterText.ToString().Trim();
+            remark = efLabelText4.EFEnterText.ToString().Trim();
             heat_no = lt_heat_no2.EFEnterText.Trim() + lt_heat_no3.EFEnterText.Trim();
 
             if (hot_send_flag.Trim() != "C")
@@ -217,7 +217,7 @@ namespace MM
                     lt_out_steel_wt.EFEnterText = outBlock_1.GetColVal(1, "out_steel_wt").ToString().Trim();
                     lt_out_steel_temp.EFEnterText = outBlock_1.GetColVal(1, "out_steel_temp").ToString().Trim();
                     lt_steel_time.EFEnterText = outBlock_1.GetColVal(1, "steel_time").ToString().Trim();
-                    lt_remark_weather.EFEnterText = outBlock_1.GetColVal(1, "remark_weather").ToString().Trim();
+                    cbo_remark_weather.Text = outBlock_1.GetColVal(1, "remark_weather").ToString().Trim();
                     tap_start_time = outBlock_1.GetColVal(1, "tap_start_time").ToString().Trim();
                     tap_end_time = outBlock_1.GetColVal(1, "tap_end_time").ToString().Trim();
                     if (tap_start_time.Length == 14) lt_tap_start_time.Text = mmSource.to_Date(tap_start_time);

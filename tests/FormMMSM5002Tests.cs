@@ -91,6 +91,7 @@ namespace MM.Tests
             Assert.Equal("修改1条记录成功", form.EFMsgInfo);
             Click(Grid(1), 1, 2);
             Assert.Equal("1610", Text("lt_final_temp"));
+            Assert.Equal("阴", Text("cbo_remark_weather"));
             Assert.Equal("16", Text("lt_furnace_cover_age"));
         }
 
@@ -185,10 +186,11 @@ namespace MM.Tests
         {
             Start("L", true);
             Get<DateTimePicker>(form, "lt_ladle_arrive_time").Value = new System.DateTime(2026, 8, 1, 8, 40, 0);
+            Get<DateTimePicker>(form, "lt_ladle_hang_t").Value = new System.DateTime(2026, 8, 1, 9, 5, 0);
             Enter("lt_ar_sum_comsume", "0.5");
             Button("b_add_1");
-            Assert.Equal("20260801084000", Grid(2)[2, "ladle_arrive_time"]);
-            Assert.Equal("0", Text("lt_ar_blow_time"));
+            Assert.Equal("25", Text("lt_ar_blow_time"));
+            Assert.Equal("25", Grid(2)[2, "ar_blow_time"]);
             Grid(2)[2, "check_option"] = true;
             Button("b_del_1");
             Assert.Equal(1, Grid(2).EFUserRows);
@@ -200,6 +202,7 @@ namespace MM.Tests
             Start("V", true);
             Button("b_add_6");
             Assert.Equal("信息【进站温度】必须大于零，请重新输入,【当前操作】失败！", LastMessage);
+            Assert.Equal("进站温度：", Get<EFLabelText>(form, "lt_ar_in_temp").EFCname);
             Enter("lt_ar_in_temp", "1585");
             Enter("lt_ar_out_temp", "1565");
             Enter("lt_ar_blow_time2", "10");

@@ -83,6 +83,7 @@ namespace MM.Tests
             Assert.Equal("修改1条记录成功", form.EFMsgInfo);
             Click(Grid(1), 1, 2);
             Assert.Equal("1550", Text("lt_act_land_temp"));
+            Assert.Equal("阴", Text("cbo_remark_weather"));
         }
 
         [Fact]

@@ -70,6 +70,7 @@ namespace MM.Tests
             Assert.Equal("修改1条记录成功", form.EFMsgInfo);
             Click(Grid(1), 1, 2);
             Assert.Equal("63", Text("lt_out_steel_wt"));
+            Assert.Equal("阴", Text("cbo_remark_weather"));
         }
 
         [Fact]
@@ -156,7 +157,12 @@ namespace MM.Tests
             Get<ComboBox>(form, "cbo_hot_send_flag").Text = "C";
             Choose(1);
             Click(Get<Control>(form, "cbo_heat_no"));
-            AddThenDelete(8, "efButton3", "efButton1", "heat_no", "38001AX");
+            Enter("efLabelText4", "首炉");
+            Button("efButton3");
+            Assert.Equal("首炉", Grid(8)[RowOf(8, "heat_no", "38001AX"), "remark"]);
+            Grid(8)[RowOf(8, "heat_no", "38001AX"), "check_option"] = true;
+            Button("efButton1");
+            Assert.Equal(-1, RowOf(8, "heat_no", "38001AX"));
         }
     }
 }

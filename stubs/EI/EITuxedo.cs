@@ -67,14 +67,14 @@ namespace EI
         // A column token: col (equal to the input of that name), col<in (equal to input in),
         // col* (begins with the input), col:from..to (between two inputs), col=value (a literal),
         // col=@ or col=@in (set from the input of that name, or of input in), col=@in^table.key (set from
-        // col of the row of table whose key equals input in).
+        // col of the row of table whose key equals input in), col=@in~to (the minutes from input in to input to).
         private static string[] Token(string s)
         {
             int i;
             if ((i = s.IndexOf("=@")) > 0)
             {
-                string[] r = s.Substring(i + 2).Split('^');
-                return new string[] { s.Substring(0, i), "set", r[0].Length > 0 ? r[0] : s.Substring(0, i), r.Length > 1 ? r[1] : "" };
+                string[] r = s.Substring(i + 2).Split('^', '~');
+                return new string[] { s.Substring(0, i), "set", r[0].Length > 0 ? r[0] : s.Substring(0, i), r.Length > 1 ? s.Substring(s.Length - r[1].Length - 1) : "" };
             }
             if ((i = s.IndexOf('=')) > 0) return new string[] { s.Substring(0, i), "=", s.Substring(i + 1), "" };
             if ((i = s.IndexOf('<')) > 0) return new string[] { s.Substring(0, i), "eq", s.Substring(i + 1), "" };
@@ -172,16 +172,21 @@ namespace EI
             foreach (string[] c in l.cols)
             {
                 if (c[1] == "=") r[c[0]] = c[2];
-                else if (c[1] == "set") r[c[0]] = c[3] == "" ? In(input, c[2]) : Look(c[3], In(input, c[2]), c[0]);
+                else if (c[1] == "set") r[c[0]] = c[3] == "" ? In(input, c[2]) : Look(c[3], In(input, c[2]), c[0], input);
                 else continue;
                 any = true;
             }
             return any;
         }
 
-        private static string Look(string tableKey, string want, string col)
+        // ^table.key: col of the row of table whose key is want; ~to: the minutes from want to input to.
+        private static string Look(string how, string want, string col, Dictionary<string, string> input)
         {
-            string[] f = tableKey.Split('.');
+            DateTime a, b;
+            if (how[0] == '~')
+                return DateTime.TryParseExact(want, "yyyyMMddHHmmss", null, 0, out a) && DateTime.TryParseExact(In(input, how.Substring(1)),
+                    "yyyyMMddHHmmss", null, 0, out b) ? ((int)(b - a).TotalMinutes).ToString() : "";
+            string[] f = how.Substring(1).Split('.');
             foreach (DataRow x in Table(f[0]).Rows)
                 if (x.RowState != DataRowState.Deleted && Val(x, f[1]) == want) return Val(x, col);
             return "";

@@ -138,6 +138,8 @@ namespace MM.Tests
             Start("L", true);
             Button("b_add_2");
             Assert.Equal("请选择信息【合金】后，再进行【当前操作】！", LastMessage);
+            Button("b_del_2");
+            Assert.Equal("请先选择列表中的信息，再进行删除操作！", LastMessage);
             Get<ComboBox>(form, "lt_mat_name2").SelectedIndex = 0;
             Enter("lt_use_wt2", "5");
             AddThenDelete(3, "b_add_2", "b_del_2", "mat_name", "硅铁");

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 
 #region 名空间
 
-using Base;
 using C1.Win.C1FlexGrid;
 using System.Data.OleDb;
 using EF;
@@ -2024,7 +2023,7 @@ namespace MM
 			// lt_ar_in_temp
 			// 
 			this.lt_ar_in_temp.EFArrange = EF.ArrangeMode.Across;
-			this.lt_ar_in_temp.EFCname = "出站温度：";
+			this.lt_ar_in_temp.EFCname = "进站温度：";
 			this.lt_ar_in_temp.EFEname = null;
 			this.lt_ar_in_temp.EFEnterText = "";
 			this.lt_ar_in_temp.EFLeaveExpression = ".*";
@@ -2039,7 +2038,7 @@ namespace MM
 			// lt_ar_out_temp
 			// 
 			this.lt_ar_out_temp.EFArrange = EF.ArrangeMode.Across;
-			this.lt_ar_out_temp.EFCname = "进站温度：";
+			this.lt_ar_out_temp.EFCname = "出站温度：";
 			this.lt_ar_out_temp.EFEname = null;
 			this.lt_ar_out_temp.EFEnterText = "";
 			this.lt_ar_out_temp.EFLeaveExpression = ".*";

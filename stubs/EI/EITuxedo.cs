@@ -71,14 +71,19 @@ namespace EI
         // col=@ or col=@in (set from the input of that name, or of input in); a group answers col# (a
         // column it groups by) and col+ (a column it sums); an update or copy also takes col-=in (less the
         // input, refused where nothing would be left), col&=in (the input appended) and col% (the value
-        // with the first free two-digit number appended).
+        // with the first free two-digit number appended); col=@in^table.key (set from col of the row of
+        // table whose key equals input in), col=@in~to (the minutes from input in to input to).
         private static string[] Token(string s)
         {
             int i;
             if ((i = s.IndexOf("-=")) > 0) return new string[] { s.Substring(0, i), "sub", s.Substring(i + 2), "" };
             if ((i = s.IndexOf("&=")) > 0) return new string[] { s.Substring(0, i), "app", s.Substring(i + 2), "" };
             if (s.EndsWith("%")) return new string[] { s.TrimEnd('%'), "new", "", "" };
-            if ((i = s.IndexOf("=@")) > 0) return new string[] { s.Substring(0, i), "set", i + 2 < s.Length ? s.Substring(i + 2) : s.Substring(0, i), "" };
+            if ((i = s.IndexOf("=@")) > 0)
+            {
+                string[] r = s.Substring(i + 2).Split('^', '~');
+                return new string[] { s.Substring(0, i), "set", r[0].Length > 0 ? r[0] : s.Substring(0, i), r.Length > 1 ? s.Substring(s.Length - r[1].Length - 1) : "" };
+            }
             if ((i = s.IndexOf('=')) > 0) return new string[] { s.Substring(0, i), "=", s.Substring(i + 1), "" };
             if (s.EndsWith("#") || s.EndsWith("+")) return new string[] { s.Substring(0, s.Length - 1), s.Substring(s.Length - 1), "", "" };
             if ((i = s.IndexOf('<')) > 0) return new string[] { s.Substring(0, i), "eq", s.Substring(i + 1), "" };
@@ -184,7 +189,7 @@ namespace EI
             foreach (string[] c in l.cols)
             {
                 if (c[1] == "=") r[c[0]] = c[2];
-                else if (c[1] == "set") r[c[0]] = In(input, c[2]);
+                else if (c[1] == "set") r[c[0]] = c[3] == "" ? In(input, c[2]) : Look(c[3], In(input, c[2]), c[0], input);
                 else if (c[1] == "app") r[c[0]] = Val(r, c[0]) + In(input, c[2]);
                 else if (c[1] == "new") r[c[0]] = Free(r, c[0]);
                 else if (c[1] == "sub")
@@ -225,6 +230,19 @@ namespace EI
             info.rows.Add(new List<string>(new string[] { page.ToString(), pages.ToString(), total.ToString() }));
             output.blocks.Add(p);
             output.blocks.Add(info);
+        }
+
+        // ^table.key: col of the row of table whose key is want; ~to: the minutes from want to input to.
+        private static string Look(string how, string want, string col, Dictionary<string, string> input)
+        {
+            DateTime a, b;
+            if (how[0] == '~')
+                return DateTime.TryParseExact(want, "yyyyMMddHHmmss", null, 0, out a) && DateTime.TryParseExact(In(input, how.Substring(1)),
+                    "yyyyMMddHHmmss", null, 0, out b) ? ((int)(b - a).TotalMinutes).ToString() : "";
+            string[] f = how.Substring(1).Split('.');
+            foreach (DataRow x in Table(f[0]).Rows)
+                if (x.RowState != DataRowState.Deleted && Val(x, f[1]) == want) return Val(x, col);
+            return "";
         }
 
         private static string Run(Line l, List<Dictionary<string, string>> input, EIInfo output)

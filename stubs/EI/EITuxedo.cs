@@ -72,7 +72,8 @@ namespace EI
         // column it groups by) and col+ (a column it sums); an update or copy also takes col-=in (less the
         // input, refused where nothing would be left), col&=in (the input appended) and col% (the value
         // with the first free two-digit number appended); col=@in^table.key (set from col of the row of
-        // table whose key equals input in), col=@in~to (the minutes from input in to input to).
+        // table whose key equals input in), col=@in~to (the minutes from input in to input to); col! (a
+        // select's filter that a blank input matches only where the column is blank too).
         private static string[] Token(string s)
         {
             int i;
@@ -88,6 +89,7 @@ namespace EI
             if (s.EndsWith("#") || s.EndsWith("+")) return new string[] { s.Substring(0, s.Length - 1), s.Substring(s.Length - 1), "", "" };
             if ((i = s.IndexOf('<')) > 0) return new string[] { s.Substring(0, i), "eq", s.Substring(i + 1), "" };
             if (s.EndsWith("*")) return new string[] { s.TrimEnd('*'), "prefix", s.TrimEnd('*'), "" };
+            if (s.EndsWith("!")) return new string[] { s.TrimEnd('!'), "exact", s.TrimEnd('!'), "" };
             if ((i = s.IndexOf(':')) > 0)
             {
                 string[] r = s.Substring(i + 1).Split(new string[] { ".." }, StringSplitOptions.None);
@@ -162,7 +164,7 @@ namespace EI
                     continue;
                 }
                 string want = In(input, c[2]);
-                if (select && want == "") continue;
+                if (select && want == "" && c[1] != "exact") continue;
                 if (c[1] == "prefix" ? !v.StartsWith(want) : v != want) return false;
             }
             return true;

@@ -137,7 +137,7 @@ namespace MM
             efGrid1.Cols[i].AllowEditing=true;
 		}
   		efGrid1.EFAllowMenuNew=true;
-        if (efGrid1[1,"heat_no"]!=null && efGrid1[1,"heat_no"].ToString().Trim()!="")
+        if (efGrid1[1,"std_sg_code"]!=null && efGrid1[1,"std_sg_code"].ToString().Trim()!="")
         {
   		  efGrid1.EFRows=efGrid1.EFRows+1;  
         }

@@ -180,6 +180,7 @@ namespace EI
             int n = 0;
             switch (l.verb)
             {
+                case "report":
                 case "select":
                     Block b = new Block();
                     foreach (DataColumn c in t.Columns) b.names.Add(c.ColumnName);
@@ -189,6 +190,7 @@ namespace EI
                         foreach (DataColumn c in t.Columns) row.Add(Val(r, c.ColumnName));
                         b.rows.Add(row);
                     }
+                    if (l.verb == "report" && b.rows.Count == 0) throw new Refused("没有符合条件的报表数据！");
                     output.blocks.Add(b);
                     return "查询成功，共" + b.rows.Count + "条记录";
                 case "insert":

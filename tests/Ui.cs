@@ -24,6 +24,7 @@ namespace MM.Tests
             string copy = Path.GetTempFileName();
             File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "tuxedo", "data.xml"), copy, true);
             Environment.SetEnvironmentVariable("MM_TUXEDO_DATA", copy);
+            Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory; // report screens write their XML files here
             timer.Interval = 50;
             timer.Tick += delegate { Answer(); };
             timer.Start();
@@ -64,10 +65,25 @@ namespace MM.Tests
             typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { EventArgs.Empty });
         }
 
+        // A double click on a grid cell, as the mouse gives it (a cell-button column raises CellButtonClick).
+        protected static void DoubleClick(EF.EFGrid grid, int row, int col)
+        {
+            grid.Select(row, col);
+            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { EventArgs.Empty });
+        }
+
         protected static void Click(Control c)
         {
             typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { EventArgs.Empty });
             Application.DoEvents();
+        }
+
+        // The rows the report viewer of a screen shows (the stand-in's viewer: the report's name and its data).
+        protected static System.Data.DataTable Shown(Form form)
+        {
+            foreach (Control c in Get<Control>(form, "crystalReportViewer1").Controls)
+                if (c is DataGridView) return (System.Data.DataTable)((DataGridView)c).DataSource;
+            return null;
         }
 
         // Queues the answer to the next modal window; a message box without one is answered OK.

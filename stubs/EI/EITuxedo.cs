@@ -253,6 +253,7 @@ namespace EI
             int n = 0;
             switch (l.verb)
             {
+                case "report":
                 case "select":
                 case "page":
                     Block b = new Block();
@@ -263,6 +264,7 @@ namespace EI
                         foreach (DataColumn c in t.Columns) row.Add(Val(r, c.ColumnName));
                         b.rows.Add(row);
                     }
+                    if (l.verb == "report" && b.rows.Count == 0) throw new Refused("没有符合条件的报表数据！");
                     if (l.verb == "page") Page(b, input[0], output); else output.blocks.Add(b);
                     return "查询成功，共" + b.rows.Count + "条记录";
                 case "group":

@@ -14,7 +14,7 @@ namespace EI
     {
         private class Line
         {
-            public string name, verb, table, from;
+            public string name, verb, table, from, text;
             public List<string[]> cols = new List<string[]>(); // {table column, kind, input or value, range end}
         }
 
@@ -49,7 +49,7 @@ namespace EI
                     if (f.Length < 3 || f[0].StartsWith("#")) continue;
                     Line l = new Line();
                     l.name = f[0]; l.verb = f[1]; l.from = f[2].Split('>')[0]; l.table = f[2].Substring(f[2].IndexOf('>') + 1);
-                    for (int i = 3; i < f.Length; i++) l.cols.Add(Token(f[i]));
+                    for (int i = 3; i < f.Length; i++) if (f[i].Contains("{")) l.text = f[i]; else l.cols.Add(Token(f[i]));
                     catalogue.Add(l);
                 }
             }
@@ -73,7 +73,9 @@ namespace EI
         // input, refused where nothing would be left), col&=in (the input appended) and col% (the value
         // with the first free two-digit number appended); col=@in^table.key (set from col of the row of
         // table whose key equals input in), col=@in~to (the minutes from input in to input to); col! (a
-        // select's filter that a blank input matches only where the column is blank too).
+        // select's filter that a blank input matches only where the column is blank too). col=@now sets the
+        // time of the call, col=@table.col the sum of that column over the rows of that table with the
+        // line's key values of this input.
         private static string[] Token(string s)
         {
             int i;
@@ -190,7 +192,9 @@ namespace EI
             bool any = false;
             foreach (string[] c in l.cols)
             {
-                if (c[1] == "=") r[c[0]] = c[2];
+                if (c[1] == "set" && c[2].Contains(".")) r[c[0]] = Sum(l, c[2], input);
+                else if (c[1] == "=") r[c[0]] = c[2];
+                else if (c[1] == "set" && c[2] == "now") r[c[0]] = DateTime.Now.ToString("yyyyMMddHHmmss");
                 else if (c[1] == "set") r[c[0]] = c[3] == "" ? In(input, c[2]) : Look(c[3], In(input, c[2]), c[0], input);
                 else if (c[1] == "app") r[c[0]] = Val(r, c[0]) + In(input, c[2]);
                 else if (c[1] == "new") r[c[0]] = Free(r, c[0]);
@@ -204,6 +208,20 @@ namespace EI
                 any = true;
             }
             return any;
+        }
+
+        private static string Sum(Line l, string tableCol, Dictionary<string, string> input)
+        {
+            string[] tc = tableCol.Split('.');
+            double s = 0, v;
+            foreach (DataRow r in Table(tc[0]).Rows)
+            {
+                if (r.RowState == DataRowState.Deleted) continue;
+                bool same = true;
+                foreach (string[] c in l.cols) if (c[1] == "eq" && Val(r, c[0]) != In(input, c[2])) same = false;
+                if (same && double.TryParse(Val(r, tc[1]), out v)) s += v;
+            }
+            return s.ToString();
         }
 
         private static string Free(DataRow r, string col)
@@ -256,14 +274,33 @@ namespace EI
                 case "report":
                 case "select":
                 case "page":
+                case "msg":
+                case "read":
                     Block b = new Block();
+                    List<DataRow> hits = Find(l, input[0], true);
                     foreach (DataColumn c in t.Columns) b.names.Add(c.ColumnName);
-                    foreach (DataRow r in Find(l, input[0], true))
+                    foreach (DataRow r in hits)
                     {
                         List<string> row = new List<string>();
                         foreach (DataColumn c in t.Columns) row.Add(Val(r, c.ColumnName));
                         b.rows.Add(row);
                     }
+                    // msg: the line's text with {col} replaced by the first row's values
+                    if (l.verb == "msg")
+                    {
+                        if (b.rows.Count == 0) throw new Refused("没有找到对应的记录！");
+                        string m = l.text;
+                        for (int i = 0; i < b.names.Count; i++) m = m.Replace("{" + b.names[i] + "}", b.rows[0][i]);
+                        return m;
+                    }
+                    // read: a device's record; flag -9 while there is none or a column asked for is still blank
+                    if (l.verb == "read")
+                        foreach (string[] c in l.cols)
+                            if (hits.Count == 0 || In(input[0], c[2]) == "" && Val(hits[0], c[0]) == "")
+                            {
+                                output.sys_info.flag = -9;
+                                return "还没有计量数据";
+                            }
                     if (l.verb == "report" && b.rows.Count == 0) throw new Refused("没有符合条件的报表数据！");
                     if (l.verb == "page") Page(b, input[0], output); else output.blocks.Add(b);
                     return "查询成功，共" + b.rows.Count + "条记录";

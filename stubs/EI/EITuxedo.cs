@@ -66,7 +66,7 @@ namespace EI
 
         // A column token: col (equal to the input of that name), col<in (equal to input in),
         // col* (begins with the input), col:from..to (between two inputs), col=value (a literal),
-        // col=@ or col=@in (set from the input of that name, or of input in).
+        // col=@ or col=@in (set from the input of that name, or of input in), col=@now (the time of the call).
         private static string[] Token(string s)
         {
             int i;
@@ -136,7 +136,7 @@ namespace EI
                 {
                     string from = In(input, c[2]), to = In(input, c[3]);
                     if (from != "" && string.CompareOrdinal(v, from) < 0) return false;
-                    if (to != "" && string.CompareOrdinal(v, to) > 0) return false;
+                    if (to != "" && string.CompareOrdinal(v, 0, to, 0, to.Length) > 0) return false; // a date takes in its day's times
                     continue;
                 }
                 string want = In(input, c[2]);
@@ -167,7 +167,7 @@ namespace EI
             foreach (string[] c in l.cols)
             {
                 if (c[1] == "=") r[c[0]] = c[2];
-                else if (c[1] == "set") r[c[0]] = In(input, c[2]);
+                else if (c[1] == "set") r[c[0]] = c[2] == "now" ? DateTime.Now.ToString("yyyyMMddHHmmss") : In(input, c[2]);
                 else continue;
                 any = true;
             }
@@ -181,15 +181,30 @@ namespace EI
             switch (l.verb)
             {
                 case "select":
+                case "group":
+                case "read":
                     Block b = new Block();
+                    List<DataRow> rows = Find(l, input[0], true);
+                    List<string> seen = new List<string>();
                     foreach (DataColumn c in t.Columns) b.names.Add(c.ColumnName);
-                    foreach (DataRow r in Find(l, input[0], true))
+                    foreach (DataRow r in rows)
                     {
+                        // group: one row per value of the line's first column
+                        if (l.verb == "group" && seen.Contains(Val(r, l.cols[0][0]))) continue;
+                        seen.Add(Val(r, l.cols[0][0]));
                         List<string> row = new List<string>();
                         foreach (DataColumn c in t.Columns) row.Add(Val(r, c.ColumnName));
                         b.rows.Add(row);
                     }
                     output.blocks.Add(b);
+                    // read: a device's record; flag -9 while there is none or a column asked for is still blank
+                    if (l.verb == "read")
+                        foreach (string[] c in l.cols)
+                            if (rows.Count == 0 || In(input[0], c[2]) == "" && Val(rows[0], c[0]) == "")
+                            {
+                                output.sys_info.flag = -9;
+                                return "还没有计量数据";
+                            }
                     return "查询成功，共" + b.rows.Count + "条记录";
                 case "insert":
                     foreach (Dictionary<string, string> d in input)

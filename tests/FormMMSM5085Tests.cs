@@ -12,17 +12,19 @@ namespace MM.Tests
         [Fact]
         public void Load_shows_the_heat_its_bundles_and_the_prefilled_entry()
         {
-            string wt = "", qty = "", len = "", jh = "";
+            string wt = "", qty = "", len = "", jh = "", range = "";
             int bundles = 0;
             bool del = false;
             Pick("D6002");
             Dialog(10, delegate(Form f)
             {
                 wt = Text(f, "lt_wt"); qty = Text(f, "lt_qty"); len = Text(f, "lt_mat_len"); jh = Text(f, "lt_jh");
+                range = Get<EFLabel>(f, "lt_4").Text;
                 bundles = Get<EFGrid>(f, "efGrid1").EFUserRows;
                 del = Get<EFButton>(f, "lt_jh_del").Visible;
             });
             Assert.Equal(new string[] { "0", "2", "1800", "1" }, new string[] { wt, qty, len, jh });
+            Assert.Equal("捆包长度要求：1500～2500MM", range);
             Assert.Equal(1, bundles);
             Assert.True(del);
         }
@@ -59,6 +61,7 @@ namespace MM.Tests
             });
             Assert.Equal("修改1条记录成功", LastMessage);
             Assert.Equal("2", mats[1, "wt_mode"]);
+            Assert.Equal("2.395", mats[1, "mat_act_wt"]);
         }
 
         [Fact]

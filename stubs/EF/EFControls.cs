@@ -141,8 +141,8 @@ namespace EF
 
     public class EFDateTimePicker : DateTimePicker
     {
-        // A text set is parsed as .NET does ("yyyy-MM-dd HH:mm:ss" too); Mono wants the display format.
-        public override string Text { get { return base.Text; } set { if (string.IsNullOrEmpty(value)) base.Text = value; else Value = DateTime.Parse(value); } }
+        // As .NET's picker: a text is read with DateTime.Parse, whatever the display format (Mono's parses the format).
+        public override string Text { get { return base.Text; } set { if (!string.IsNullOrEmpty(value)) Value = DateTime.Parse(value); } }
     }
 
     // EF's image button: a PictureBox that shows its text and acts on a click like a button.

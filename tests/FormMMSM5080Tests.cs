@@ -90,11 +90,13 @@ namespace MM.Tests
             Assert.Equal("修改2条记录成功", form.EFMsgInfo);
             Pick("D6001");
             Assert.Equal(14, ((string)mats[1, "app_decide_time"]).Length);
+            Assert.Equal("1", mats[1, "scale_type"]);
 
             Pick("D6005");
             Press(form, 5);
             Assert.Equal("外卖电渣坯将用地磅称称重", LastMessage);
-            Assert.Equal("修改1条记录成功", form.EFMsgInfo);
+            Pick("D6005");
+            Assert.Equal("2", mats[1, "scale_type"]);
 
             Pick("D6004");
             Press(form, 4);

@@ -285,6 +285,8 @@ namespace EI
                         foreach (DataColumn c in t.Columns) row.Add(Val(r, c.ColumnName));
                         b.rows.Add(row);
                     }
+                    if (l.verb == "report" && b.rows.Count == 0) throw new Refused("没有符合条件的报表数据！");
+                    if (l.verb == "page") Page(b, input[0], output); else output.blocks.Add(b);
                     // msg: the line's text with {col} replaced by the first row's values
                     if (l.verb == "msg")
                     {
@@ -301,8 +303,6 @@ namespace EI
                                 output.sys_info.flag = -9;
                                 return "还没有计量数据";
                             }
-                    if (l.verb == "report" && b.rows.Count == 0) throw new Refused("没有符合条件的报表数据！");
-                    if (l.verb == "page") Page(b, input[0], output); else output.blocks.Add(b);
                     return "查询成功，共" + b.rows.Count + "条记录";
                 case "group":
                     Block g = new Block();

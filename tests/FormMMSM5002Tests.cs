@@ -20,13 +20,6 @@ namespace MM.Tests
         private string Text(string name) { return Get<Control>(form, name).Text; }
         private void Button(string name) { Click(Get<Control>(form, name)); }
 
-        internal static int RowOf(EFGrid grid, string col, string value)
-        {
-            for (int r = 1; r <= grid.EFUserRows; r++)
-                if (System.Convert.ToString(grid[r, col]) == value) return r;
-            return -1;
-        }
-
         // Adds through the tab's button, then ticks the new row and deletes it.
         private void AddThenDelete(int grid, string add, string del, string col, string value)
         {

@@ -23,11 +23,11 @@ namespace MM.Tests
         private void AddThenDelete(int grid, string add, string del, string col, string value)
         {
             Button(add);
-            int r = FormMMSM5002Tests.RowOf(Grid(grid), col, value);
+            int r = RowOf(Grid(grid), col, value);
             Assert.NotEqual(-1, r);
             Grid(grid)[r, "check_option"] = true;
             Button(del);
-            Assert.Equal(-1, FormMMSM5002Tests.RowOf(Grid(grid), col, value));
+            Assert.Equal(-1, RowOf(Grid(grid), col, value));
         }
 
         [Fact]

@@ -17,12 +17,7 @@ namespace MM.Tests
             Get<EFLabelText>(form, "lt_pono_q").EFEnterText = "PB001";
         }
 
-        private int RowOf(EFGrid g, string matNo)
-        {
-            for (int r = 1; r <= g.EFUserRows; r++)
-                if ((string)g[r, "mat_no"] == matNo) return r;
-            return -1;
-        }
+        private int RowOf(EFGrid g, string matNo) { return RowOf(g, "mat_no", matNo); }
 
         [Fact]
         public void F2_fills_both_grids_and_a_total()

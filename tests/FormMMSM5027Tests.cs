@@ -16,12 +16,7 @@ namespace MM.Tests
             Get<EFLabelText>(form, "lt_pono_q").EFEnterText = "PB001";
         }
 
-        private int RowOf(string matNo)
-        {
-            for (int r = 1; r <= grid.EFUserRows; r++)
-                if ((string)grid[r, "mat_no"] == matNo) return r;
-            return -1;
-        }
+        private int RowOf(string matNo) { return RowOf(grid, "mat_no", matNo); }
 
         [Fact]
         public void F2_lists_the_materials_with_a_total()

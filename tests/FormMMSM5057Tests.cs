@@ -20,12 +20,7 @@ namespace MM.Tests
             Press(form, 2);
         }
 
-        private int RowOf(string code)
-        {
-            for (int r = 1; r <= grid.EFUserRows; r++)
-                if ((string)grid[r, "code"] == code) return r;
-            return -1;
-        }
+        private int RowOf(string code) { return RowOf(grid, "code", code); }
 
         [Fact]
         public void F2_queries_a_table_and_filters_smelting_events_by_stage()

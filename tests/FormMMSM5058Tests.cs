@@ -23,13 +23,6 @@ namespace MM.Tests
             this.otherHeat = otherHeat;
         }
 
-        protected static int RowOf(EFGrid grid, string col, string value)
-        {
-            for (int r = 1; r <= grid.EFUserRows; r++)
-                if (Convert.ToString(grid[r, col]) == value) return r;
-            return -1;
-        }
-
         [Fact]
         public void F2_lists_the_heats_of_the_days_once_each()
         {

@@ -16,12 +16,7 @@ namespace MM.Tests
             Get<EFDateTimePicker>(form, "lt_date").Value = new DateTime(2023, 7, 15);
         }
 
-        private int RowOf(string costCenter)
-        {
-            for (int r = 1; r <= grid.EFUserRows; r++)
-                if ((string)grid[r, "cost_center"] == costCenter) return r;
-            return -1;
-        }
+        private int RowOf(string costCenter) { return RowOf(grid, "cost_center", costCenter); }
 
         [Fact]
         public void F2_queries_the_month_by_the_filters()

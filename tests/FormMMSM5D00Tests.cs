@@ -17,12 +17,7 @@ namespace MM.Tests
             grid = Get<EFGrid>(form, "efGrid1");
         }
 
-        private int RowOf(string code)
-        {
-            for (int r = 1; r <= grid.EFUserRows; r++)
-                if ((string)grid[r, "std_sg_code"] == code) return r;
-            return -1;
-        }
+        private int RowOf(string code) { return RowOf(grid, "std_sg_code", code); }
 
         private int Col(string name)
         {

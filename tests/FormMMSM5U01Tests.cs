@@ -18,7 +18,7 @@ namespace MM.Tests
         private void Enter(string name, string text) { Get<EFLabelText>(form, name).EFEnterText = text; }
         private string Text(string name) { return Get<Control>(form, name).Text; }
         private void Button(string name) { Click(Get<Control>(form, name)); }
-        private int RowOf(int grid, string col, string value) { return FormMMSM5002Tests.RowOf(Grid(grid), col, value); }
+        private int RowOf(int grid, string col, string value) { return RowOf(Grid(grid), col, value); }
 
         private void AddThenDelete(int grid, string add, string del, string col, string value)
         {

@@ -17,12 +17,7 @@ namespace MM.Tests
 
         private void Enter(string name, string text) { Get<EFLabelText>(form, name).EFEnterText = text; }
 
-        private int RowOf(string consumeCode)
-        {
-            for (int r = 1; r <= grid.EFUserRows; r++)
-                if ((string)grid[r, "consume_code"] == consumeCode) return r;
-            return -1;
-        }
+        private int RowOf(string consumeCode) { return RowOf(grid, "consume_code", consumeCode); }
 
         [Fact]
         public void F2_queries_by_cost_subject()

@@ -52,6 +52,14 @@ namespace MM.Tests
             return (T)form.Controls.Find(name, true)[0];
         }
 
+        // The first data row whose cell in col shows value, or -1.
+        protected static int RowOf(EF.EFGrid grid, string col, string value)
+        {
+            for (int r = 1; r <= grid.EFUserRows; r++)
+                if (Convert.ToString(grid[r, col]) == value) return r;
+            return -1;
+        }
+
         protected void Press(EF.EFForm form, int key)
         {
             form.Press(key);

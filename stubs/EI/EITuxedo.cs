@@ -13,7 +13,7 @@ namespace EI
     {
         private class Line
         {
-            public string name, verb, table;
+            public string name, verb, table, text;
             public List<string[]> cols = new List<string[]>(); // {table column, kind, input or value, range end}
         }
 
@@ -48,7 +48,7 @@ namespace EI
                     if (f.Length < 3 || f[0].StartsWith("#")) continue;
                     Line l = new Line();
                     l.name = f[0]; l.verb = f[1]; l.table = f[2];
-                    for (int i = 3; i < f.Length; i++) l.cols.Add(Token(f[i]));
+                    for (int i = 3; i < f.Length; i++) if (f[i].Contains("{")) l.text = f[i]; else l.cols.Add(Token(f[i]));
                     catalogue.Add(l);
                 }
             }
@@ -66,12 +66,15 @@ namespace EI
 
         // A column token: col (equal to the input of that name), col<in (equal to input in),
         // col* (begins with the input), col:from..to (between two inputs), col=value (a literal),
-        // col=@ or col=@in (set from the input of that name, or of input in).
+        // col=@ or col=@in (set from the input of that name, or of input in); a group answers col# (a
+        // column it groups by) and col+ (a column it sums). col=@now sets the time of the call, col=@table.col
+        // the sum of that column over the rows of that table with the line's key values of this input.
         private static string[] Token(string s)
         {
             int i;
             if ((i = s.IndexOf("=@")) > 0) return new string[] { s.Substring(0, i), "set", i + 2 < s.Length ? s.Substring(i + 2) : s.Substring(0, i), "" };
             if ((i = s.IndexOf('=')) > 0) return new string[] { s.Substring(0, i), "=", s.Substring(i + 1), "" };
+            if (s.EndsWith("#") || s.EndsWith("+")) return new string[] { s.Substring(0, s.Length - 1), s.Substring(s.Length - 1), "", "" };
             if ((i = s.IndexOf('<')) > 0) return new string[] { s.Substring(0, i), "eq", s.Substring(i + 1), "" };
             if (s.EndsWith("*")) return new string[] { s.TrimEnd('*'), "prefix", s.TrimEnd('*'), "" };
             if ((i = s.IndexOf(':')) > 0)
@@ -130,13 +133,13 @@ namespace EI
             foreach (string[] c in l.cols)
             {
                 string v = Val(r, c[0]);
-                if (c[1] == "set") continue;
+                if (c[1] == "set" || c[1] == "#" || c[1] == "+") continue;
                 if (c[1] == "=") { if (select && v != c[2]) return false; continue; }
                 if (c[1] == "range")
                 {
                     string from = In(input, c[2]), to = In(input, c[3]);
                     if (from != "" && string.CompareOrdinal(v, from) < 0) return false;
-                    if (to != "" && string.CompareOrdinal(v, to) > 0) return false;
+                    if (to != "" && string.CompareOrdinal(v, 0, to, 0, to.Length) > 0) return false;
                     continue;
                 }
                 string want = In(input, c[2]);
@@ -166,12 +169,27 @@ namespace EI
             bool any = false;
             foreach (string[] c in l.cols)
             {
-                if (c[1] == "=") r[c[0]] = c[2];
-                else if (c[1] == "set") r[c[0]] = In(input, c[2]);
+                if (c[1] == "set" && c[2].Contains(".")) r[c[0]] = Sum(l, c[2], input);
+                else if (c[1] == "=") r[c[0]] = c[2];
+                else if (c[1] == "set") r[c[0]] = c[2] == "now" ? DateTime.Now.ToString("yyyyMMddHHmmss") : In(input, c[2]);
                 else continue;
                 any = true;
             }
             return any;
+        }
+
+        private static string Sum(Line l, string tableCol, Dictionary<string, string> input)
+        {
+            string[] tc = tableCol.Split('.');
+            double s = 0, v;
+            foreach (DataRow r in Table(tc[0]).Rows)
+            {
+                if (r.RowState == DataRowState.Deleted) continue;
+                bool same = true;
+                foreach (string[] c in l.cols) if (c[1] == "eq" && Val(r, c[0]) != In(input, c[2])) same = false;
+                if (same && double.TryParse(Val(r, tc[1]), out v)) s += v;
+            }
+            return s.ToString();
         }
 
         private static string Run(Line l, List<Dictionary<string, string>> input, EIInfo output)
@@ -181,6 +199,7 @@ namespace EI
             switch (l.verb)
             {
                 case "select":
+                case "msg":
                     Block b = new Block();
                     foreach (DataColumn c in t.Columns) b.names.Add(c.ColumnName);
                     foreach (DataRow r in Find(l, input[0], true))
@@ -190,7 +209,41 @@ namespace EI
                         b.rows.Add(row);
                     }
                     output.blocks.Add(b);
+                    // msg: the line's text with {col} replaced by the first row's values
+                    if (l.verb == "msg")
+                    {
+                        if (b.rows.Count == 0) throw new Refused("没有找到对应的记录！");
+                        string m = l.text;
+                        for (int i = 0; i < b.names.Count; i++) m = m.Replace("{" + b.names[i] + "}", b.rows[0][i]);
+                        return m;
+                    }
                     return "查询成功，共" + b.rows.Count + "条记录";
+                case "group":
+                    Block g = new Block();
+                    Dictionary<string, List<string>> groups = new Dictionary<string, List<string>>();
+                    foreach (string[] c in l.cols) if (c[1] == "#" || c[1] == "+") g.names.Add(c[0]);
+                    foreach (DataRow r in Find(l, input[0], true))
+                    {
+                        string key = "";
+                        foreach (string[] c in l.cols) if (c[1] == "#") key += Val(r, c[0]) + "\t";
+                        List<string> row;
+                        if (!groups.TryGetValue(key, out row))
+                        {
+                            row = new List<string>();
+                            foreach (string[] c in l.cols) if (c[1] == "#" || c[1] == "+") row.Add(c[1] == "#" ? Val(r, c[0]) : "0");
+                            groups[key] = row;
+                            g.rows.Add(row);
+                        }
+                        int i = 0;
+                        foreach (string[] c in l.cols)
+                        {
+                            double v;
+                            if (c[1] == "+" && double.TryParse(Val(r, c[0]), out v)) row[i] = (double.Parse(row[i]) + v).ToString();
+                            if (c[1] == "#" || c[1] == "+") i++;
+                        }
+                    }
+                    output.blocks.Add(g);
+                    return "查询成功，共" + g.rows.Count + "条记录";
                 case "insert":
                     foreach (Dictionary<string, string> d in input)
                     {

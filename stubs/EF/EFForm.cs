@@ -56,6 +56,13 @@ namespace EF
 
     public class EFFormBase : Form
     {
+        // EF's dialogs close with Dispose(true), which ends ShowDialog on .NET; Mono's modal loop waits
+        // forever once the handle is gone, so a shown dialog is closed instead.
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && Modal) DialogResult = DialogResult.Cancel;
+            else base.Dispose(disposing);
+        }
     }
 
     public class EFForm : Form

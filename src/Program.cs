@@ -55,7 +55,7 @@ namespace MM
 			list.Text = "MM 画面一览";
 			box.Dock = DockStyle.Fill;
 			foreach (Type t in typeof(Program).Assembly.GetTypes())
-				if (typeof(Form).IsAssignableFrom(t) && t.Name.StartsWith("FormMMSM"))
+				if (typeof(EF.EFForm).IsAssignableFrom(t))
 					box.Items.Add(t.Name);
 			box.Sorted = true;
 			box.DoubleClick += delegate

@@ -15,10 +15,10 @@ namespace C1.Win.C1FlexGrid.Util
 
 namespace C1.Win.C1FlexGrid
 {
-    public enum AggregateEnum { Clear, Count, Sum }
+    public enum AggregateEnum { Clear, Count }
     public enum DrawModeEnum { Normal, OwnerDraw }
-    public enum TextAlignEnum { LeftCenter, CenterCenter, RightCenter }
-    public enum ClearFlags { Content, Style, All }
+    public enum TextAlignEnum { LeftCenter, CenterCenter }
+    public enum ClearFlags { Content }
 
     public class CellStyle
     {
@@ -90,7 +90,7 @@ namespace C1.Win.C1FlexGrid
     {
         private C1FlexGridBase grid;
         internal ColumnCollection(C1FlexGridBase grid) { this.grid = grid; }
-        public int Count { get { return grid.cols.Count; } set { grid.SetColCount(value); } }
+        public int Count { get { return grid.cols.Count; } }
         public Column this[int index] { get { return grid.cols[index]; } }
         public Column this[string name]
         {

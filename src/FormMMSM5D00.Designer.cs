@@ -200,6 +200,7 @@ namespace MM
             this.EF_CANCEL_DO_F3 += new EF.EFButtonBar.EFDoFnEventHandler(this.FormMMSM5D00_EF_CANCEL_DO_F3);
             this.EF_DO_FC += new EF.EFButtonBar.EFDoFnEventHandler(this.FormMMSM5D00_EF_DO_FC);
             this.EF_START_FORM_BY_EF += new EF.EFForm.EFFormEvent(this.FormMMSM5D00_EF_START_FORM_BY_EF);
+            this.EF_START_FORM_BY_EP += delegate { this.callId = 1; };
             this.EF_DO_F4 += new EF.EFButtonBar.EFDoFnEventHandler(this.FormMMSM5D00_EF_DO_F4);
             this.EF_PRE_DO_F4 += new EF.EFButtonBar.EFDoFnEventHandler(this.FormMMSM5D00_EF_PRE_DO_F4);
             this.EF_CANCEL_DO_F4 += new EF.EFButtonBar.EFDoFnEventHandler(this.FormMMSM5D00_EF_CANCEL_DO_F4);

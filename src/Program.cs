@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 
 namespace MM
@@ -9,6 +11,14 @@ namespace MM
 	/// </summary>
 	public static class Program
 	{
+		/// <summary>
+		/// 同 EF 外壳：画面的事件处理出错时显示出错信息，画面继续
+		/// </summary>
+		static Program()
+		{
+			Application.ThreadException += delegate(object sender, ThreadExceptionEventArgs e) { MessageBox.Show(e.Exception.Message, "提示"); };
+		}
+
 		[STAThread]
 		private static void Main(string[] args)
 		{
@@ -28,22 +38,29 @@ namespace MM
 		}
 
 		/// <summary>
-		/// 按画面名打开画面，其余参数作为调用参数
+		/// 按画面名打开画面，其余参数作为调用参数（common_parameter_N 作为公共参数）
 		/// </summary>
 		public static Form Open(string[] args)
 		{
 			Type type = EF.EFForm.FindScreen(args[0]);
 			if (type == null)
 				return null;
-			Form form = (Form)Activator.CreateInstance(type);
 			Dictionary<string, string> callParams = new Dictionary<string, string>();
 			for (int i = 1; i < args.Length; i++)
 			{
 				int eq = args[i].IndexOf('=');
-				if (eq > 0)
-					callParams[args[i].Substring(0, eq)] = args[i].Substring(eq + 1);
+				if (eq <= 0)
+					continue;
+				string name = args[i].Substring(0, eq);
+				// 调用画面交给的公共参数 common_parameter_1..6
+				FieldInfo common = name.StartsWith("common_parameter_") ? typeof(EF.EF_Args).GetField(name) : null;
+				if (common != null)
+					common.SetValue(null, args[i].Substring(eq + 1));
+				else
+					callParams[name] = args[i].Substring(eq + 1);
 			}
-			if (form is EF.EFForm)
+			Form form = (Form)Activator.CreateInstance(type);
+			if (form is EF.EFForm && callParams.Count > 0)
 				((EF.EFForm)form).EFStartForm(callParams);
 			return form;
 		}

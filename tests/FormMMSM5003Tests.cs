@@ -33,8 +33,7 @@ namespace MM.Tests
         [Fact]
         public void Load_queries_the_PONO_handed_over_and_shows_its_chemistry()
         {
-            EF_Args.common_parameter_1 = "P8001";
-            form = Open<FormMMSM5003>();
+            form = Open<FormMMSM5003>("common_parameter_1=P8001");
             EF_Args.common_parameter_1 = "";
             Assert.Equal(1, Grid(1).EFUserRows);
             Assert.Equal("C8001", Text("lt_cast_no"));

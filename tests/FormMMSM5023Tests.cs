@@ -1,3 +1,4 @@
+using System.Windows.Forms;
 using EF;
 using Xunit;
 
@@ -71,6 +72,10 @@ namespace MM.Tests
             Enter("lt_scrap_num", "1");
             Press(form, 3);
             Assert.Equal("信息【报废重量】必须大于零，请重新输入,【当前操作】失败！", LastMessage);
+            Enter("lt_scrap_num", "a");
+            Get<EFLabelText>(form, "lt_scrap_num").Focus();
+            Key(form, Keys.F3);
+            Assert.Equal("Input string was not in a correct format.", LastMessage);
             Assert.Equal(2, grid.EFUserRows);
         }
     }

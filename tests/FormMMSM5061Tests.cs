@@ -108,20 +108,13 @@ namespace MM.Tests
             grid[1, "cost_center"] = "7700";
             grid[1, "product_code"] = "710";
             Choose(2);
-            DoubleClick(grid, 1, Col("sg_code"));
+            DoubleClick(grid, 1, "sg_code");
             Choose(2);
-            DoubleClick(grid, 1, Col("cost_center"));
+            DoubleClick(grid, 1, "cost_center");
             Choose(1);
-            DoubleClick(grid, 1, Col("product_code"));
+            DoubleClick(grid, 1, "product_code");
             Assert.Equal(new object[] { "7A2", "20CrMo", "77002", "电炉二车间", "7101", "连铸方坯" }, new[] { grid[1, "sg_code"],
                 grid[1, "sg_sign"], grid[1, "cost_center"], grid[1, "resp_name"], grid[1, "product_code"], grid[1, "product_code_desc"] });
-        }
-
-        private int Col(string name)
-        {
-            for (int c = 1; c < grid.Cols.Count; c++)
-                if (grid.Cols[c].Name == name) return c;
-            return -1;
         }
     }
 }

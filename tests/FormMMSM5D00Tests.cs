@@ -19,13 +19,6 @@ namespace MM.Tests
 
         private int RowOf(string code) { return RowOf(grid, "std_sg_code", code); }
 
-        private int Col(string name)
-        {
-            for (int c = 1; c < grid.Cols.Count; c++)
-                if (grid.Cols[c].Name == name) return c;
-            return -1;
-        }
-
         // Answers the next pick list with the row whose first column is text.
         private void Pick(string text)
         {
@@ -103,15 +96,32 @@ namespace MM.Tests
         }
 
         [Fact]
+        public void F12_returns_the_one_ticked_grade_to_the_calling_screen()
+        {
+            form = Open<FormMMSM5D00>("caller=FormMMSM5061");
+            grid = Get<EFGrid>(form, "efGrid1");
+            grid[1, "check_option"] = true;
+            grid[2, "check_option"] = true;
+            Press(form, 12);
+            Assert.Equal("请选择1行！", form.EFMsgInfo);
+            grid[1, "check_option"] = false;
+            Press(form, 12);
+            Assert.True(form.IsDisposed);
+            Assert.Equal(new[] { "F12", grid[2, "std_sg_code"], grid[2, "sg_std"], grid[2, "sg_sign"] }, new[] { EF_Args.common_parameter_1,
+                EF_Args.common_parameter_2, EF_Args.common_parameter_3, EF_Args.common_parameter_4 });
+            EF_Args.common_parameter_1 = "";
+        }
+
+        [Fact]
         public void The_cell_buttons_fill_the_code_and_its_description()
         {
             Press(form, 3);
             Pick("7YB");
-            DoubleClick(grid, 3, Col("std_code"));
+            DoubleClick(grid, 3, "std_code");
             Pick("7A2");
-            DoubleClick(grid, 3, Col("sg_code"));
+            DoubleClick(grid, 3, "sg_code");
             Pick("R");
-            DoubleClick(grid, 3, Col("cross_shp_code"));
+            DoubleClick(grid, 3, "cross_shp_code");
             Assert.Equal(new object[] { "7YB", "YB/T 4149-2006", "7A2", "20CrMo", "R", "圆坯" }, new[] { grid[3, "std_code"],
                 grid[3, "sg_std"], grid[3, "sg_code"], grid[3, "sg_sign"], grid[3, "cross_shp_code"], grid[3, "cross_shp_desc"] });
         }

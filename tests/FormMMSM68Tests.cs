@@ -57,9 +57,12 @@ namespace MM.Tests
             Press(form, 2);
             int r = RowOf("C02");
             grid[r, "check_option"] = true;
-            grid[r, "consume_unit"] = "千立方米";
+            DoubleClick(grid, r, "consume_unit");
+            grid.Controls[0].Text = "千立方米";
+            Key(form, Keys.Enter);
             Reply(DialogResult.Yes);
-            Press(form, 4);
+            Key(form, Keys.F4);
+            Assert.Equal("修改1条记录成功", form.EFMsgInfo);
             Assert.Equal("千立方米", grid[RowOf("C02"), "consume_unit"]);
         }
 

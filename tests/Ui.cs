@@ -66,6 +66,19 @@ namespace MM.Tests
             Application.DoEvents();
         }
 
+        // A key pressed where the focus is, through the message loop as the keyboard gives it (mono's XplatUI);
+        // it is lost where no control of the form has the focus.
+        protected static void Key(Form form, Keys key)
+        {
+            Control c = form;
+            for (int i = 0; i < c.Controls.Count; i++) if (c.Controls[i].ContainsFocus) { c = c.Controls[i]; i = -1; }
+            if (!c.Focused) return;
+            Type msg = typeof(Control).Assembly.GetType("System.Windows.Forms.Msg");
+            typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI").GetMethod("SendMessage", BindingFlags.NonPublic | BindingFlags.Static,
+                null, new Type[] { typeof(IntPtr), msg, typeof(IntPtr), typeof(IntPtr) }, null)
+                .Invoke(null, new object[] { c.Handle, Enum.ToObject(msg, 0x100), (IntPtr)(int)key, IntPtr.Zero });
+        }
+
         // A click on a grid cell, as the mouse gives it.
         protected static void Click(EF.EFGrid grid, int row, int col)
         {
@@ -74,9 +87,11 @@ namespace MM.Tests
         }
 
         // A double click on a grid cell, as the mouse gives it (a cell-button column raises CellButtonClick).
-        protected static void DoubleClick(EF.EFGrid grid, int row, int col)
+        protected static void DoubleClick(EF.EFGrid grid, int row, string col)
         {
-            grid.Select(row, col);
+            int c = 1;
+            while (grid.Cols[c].Name != col) c++;
+            grid.Select(row, c);
             typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { EventArgs.Empty });
         }
 

@@ -170,7 +170,7 @@ namespace C1.Win.C1FlexGrid
         public Point ScrollPosition
         {
             get { return new Point(0, -top); }
-            set { top = Math.Max(0, -value.Y); Invalidate(); }
+            set { top = Math.Max(0, Math.Min(-value.Y, RowTop(rows.Count) - Height)); Invalidate(); }
         }
 
         public object this[int row, int col]
@@ -326,7 +326,9 @@ namespace C1.Win.C1FlexGrid
             object v = GetCell(row, col);
             if (v == null) return "";
             Column c = cols[col];
-            if (c.DataMap != null && c.DataMap.Contains(v)) return Convert.ToString(c.DataMap[v]);
+            if (c.DataMap != null)
+                foreach (DictionaryEntry d in c.DataMap)
+                    if (Convert.ToString(d.Key) == Convert.ToString(v)) return Convert.ToString(d.Value);
             if (v is DateTime && c.Format != null) return ((DateTime)v).ToString(c.Format);
             if (v is bool) return (bool)v ? "√" : "";
             return Convert.ToString(v);
@@ -380,7 +382,7 @@ namespace C1.Win.C1FlexGrid
             editor = new TextBox();
             editor.Text = Convert.ToString(GetCell(r, c));
             editor.Bounds = CellBounds(r, c);
-            editor.KeyDown += delegate(object s, KeyEventArgs k) { if (k.KeyCode == Keys.Enter) EndEdit(); };
+            editor.KeyDown += delegate(object s, KeyEventArgs k) { if (k.KeyCode == Keys.Enter) { EndEdit(); Focus(); } };
             editor.Leave += delegate { EndEdit(); };
             Controls.Add(editor);
             editor.Focus();
@@ -398,8 +400,7 @@ namespace C1.Win.C1FlexGrid
         protected override void OnMouseWheel(MouseEventArgs e)
         {
             base.OnMouseWheel(e);
-            top = Math.Max(0, Math.Min(top - e.Delta / 120 * rowHeight * 3, RowTop(rows.Count)));
-            Invalidate();
+            ScrollPosition = new Point(0, e.Delta / 120 * rowHeight * 3 - top);
         }
 
         internal Rectangle CellBounds(int row, int col)
@@ -435,7 +436,7 @@ namespace C1.Win.C1FlexGrid
                         Color back = r == rowSel ? SystemColors.Highlight : rows[r].total ? Color.LightYellow : Color.Empty;
                         if (back == Color.Empty && cols[c].Style != null) back = cols[c].Style.BackColor;
                         foreach (KeyValuePair<CellRange, CellStyle> s in styles)
-                            if (s.Key.Contains(r, c) && s.Value.BackColor != Color.Empty) back = s.Value.BackColor;
+                            if (r != rowSel && s.Key.Contains(r, c) && s.Value.BackColor != Color.Empty) back = s.Value.BackColor;
                         if (back != Color.Empty) using (Brush b = new SolidBrush(back)) g.FillRectangle(b, rc);
                         g.DrawRectangle(pen, rc);
                         TextRenderer.DrawText(g, Display(r, c), Font, rc, r == rowSel ? SystemColors.HighlightText : ForeColor,

@@ -82,9 +82,10 @@ namespace EF
             Select(data.Count > 0 ? 1 : -1, data.Count > 0 ? 1 : -1);
         }
 
-        // Appends a total row with the sums of the named columns.
+        // Appends a total row with the sums of the named columns, in place of an earlier one.
         public void Sum(params object[] colNames)
         {
+            Subtotal(AggregateEnum.Clear);
             Row total = NewRow();
             total.total = true;
             total.AllowEditing = false;

@@ -57,6 +57,8 @@ namespace MM.Tests
             Press(form, 3);
             Assert.Equal("3", grid[RowOf(grid, "MB0011"), "qty"]);
             Assert.Equal("1", grid[RowOf(grid, "MB001101"), "qty"]);
+            Assert.Equal("2.0", grid[RowOf(grid, "MB001101"), "mat_theory_wt"]);
+            Assert.Equal("12", grid[4, "mat_theory_wt"]);
         }
 
         [Fact]

@@ -146,7 +146,7 @@ namespace MM.Tests
         [Fact]
         public void F9_5040_confirms_the_heat_with_its_trips_weight()
         {
-            Pick("P5001");
+            Pick("P5004");
             Dialog(9, delegate(Form f)
             {
                 Click(Get<EFButton>(f, "b_wt"));
@@ -157,8 +157,10 @@ namespace MM.Tests
                 Click(Get<EFButton>(f, "lt_jh_add"));
                 Click(Get<EFButton>(f, "b_wt"));
             });
-            Assert.Equal("修改1条记录成功", LastMessage);
-            Assert.Equal("29.9", mats[1, "mat_act_wt"]);
+            Assert.Equal("修改2条记录成功", LastMessage);
+            Assert.Equal("14.851", mats[1, "mat_act_wt"]);
+            Assert.Equal("15.049", mats[2, "mat_act_wt"]);
+            Assert.Equal("29.9", mats[3, "mat_act_wt"]);
             Assert.Equal("30", mats[1, "mat_status"]);
             Assert.Equal("2", mats[1, "wt_mode"]);
         }

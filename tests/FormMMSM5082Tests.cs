@@ -85,7 +85,7 @@ namespace MM.Tests
             });
             Assert.Equal("修改2条记录成功", LastMessage);
             Assert.Equal("2", mats[1, "wt_mode"]);
-            Assert.Equal("1.24", mats[1, "mat_act_wt"]);
+            Assert.Equal("0.618", mats[1, "mat_act_wt"]);
         }
     }
 }

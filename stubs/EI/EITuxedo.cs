@@ -75,7 +75,10 @@ namespace EI
         // table whose key equals input in), col=@in~to (the minutes from input in to input to); col! (a
         // select's filter that a blank input matches only where the column is blank too). col=@now sets the
         // time of the call, col=@table.col the sum of that column over the rows of that table with the
-        // line's key values of this input.
+        // line's key values of this input, col=@table.col/by that sum shared among the rows the line finds
+        // in proportion to their by. A copy also takes col/by: the copy takes the share of col that its by
+        // is of its own and the source's by together, the source keeps the rest. Shares are rounded to
+        // 0.001; what rounding leaves stays with the last row, or the source.
         private static string[] Token(string s)
         {
             int i;
@@ -88,6 +91,7 @@ namespace EI
                 return new string[] { s.Substring(0, i), "set", r[0].Length > 0 ? r[0] : s.Substring(0, i), r.Length > 1 ? s.Substring(s.Length - r[1].Length - 1) : "" };
             }
             if ((i = s.IndexOf('=')) > 0) return new string[] { s.Substring(0, i), "=", s.Substring(i + 1), "" };
+            if ((i = s.IndexOf('/')) > 0) return new string[] { s.Substring(0, i), "/", s.Substring(i + 1), "" };
             if (s.EndsWith("#") || s.EndsWith("+")) return new string[] { s.Substring(0, s.Length - 1), s.Substring(s.Length - 1), "", "" };
             if ((i = s.IndexOf('<')) > 0) return new string[] { s.Substring(0, i), "eq", s.Substring(i + 1), "" };
             if (s.EndsWith("*")) return new string[] { s.TrimEnd('*'), "prefix", s.TrimEnd('*'), "" };
@@ -143,7 +147,7 @@ namespace EI
             return rows;
         }
 
-        private const string Sets = " set # + sub app new ";
+        private const string Sets = " set # + sub app new / ";
 
         private static decimal Num(string s)
         {
@@ -192,7 +196,8 @@ namespace EI
             bool any = false;
             foreach (string[] c in l.cols)
             {
-                if (c[1] == "set" && c[2].Contains(".")) r[c[0]] = Sum(l, c[2], input);
+                if (c[1] == "set" && c[2].Contains("/")) r[c[0]] = Share(r, l, c[2].Split('/'), input);
+                else if (c[1] == "set" && c[2].Contains(".")) r[c[0]] = Sum(l, c[2], input);
                 else if (c[1] == "=") r[c[0]] = c[2];
                 else if (c[1] == "set" && c[2] == "now") r[c[0]] = DateTime.Now.ToString("yyyyMMddHHmmss");
                 else if (c[1] == "set") r[c[0]] = c[3] == "" ? In(input, c[2]) : Look(c[3], In(input, c[2]), c[0], input);
@@ -222,6 +227,22 @@ namespace EI
                 if (same && double.TryParse(Val(r, tc[1]), out v)) s += v;
             }
             return s.ToString();
+        }
+
+        // =@table.col/by: row r's share of the sum, the last row found taking what rounding leaves.
+        private static string Share(DataRow r, Line l, string[] f, Dictionary<string, string> input)
+        {
+            decimal sum = Num(Sum(l, f[0], input)), all = 0, done = 0;
+            List<DataRow> rows = Find(l, input, false);
+            foreach (DataRow x in rows) all += Num(Val(x, f[1]));
+            foreach (DataRow x in rows)
+            {
+                if (x == r && x == rows[rows.Count - 1]) break;
+                decimal part = Math.Round(sum * Num(Val(x, f[1])) / all, 3);
+                if (x == r) return part.ToString(CultureInfo.InvariantCulture);
+                done += part;
+            }
+            return (sum - done).ToString(CultureInfo.InvariantCulture);
         }
 
         private static string Free(DataRow r, string col)
@@ -368,6 +389,13 @@ namespace EI
                             DataRow copy = t.NewRow();
                             foreach (DataColumn c in r.Table.Columns) copy[c.ColumnName] = r[c];
                             SetLiterals(copy, l, d);
+                            foreach (string[] c in l.cols)
+                                if (c[1] == "/")
+                                {
+                                    decimal w = Num(Val(r, c[0])), by = Num(Val(copy, c[2]));
+                                    copy[c[0]] = Math.Round(w * by / (by + Num(Val(r, c[2]))), 3).ToString(CultureInfo.InvariantCulture);
+                                    r[c[0]] = (w - Num(Val(copy, c[0]))).ToString(CultureInfo.InvariantCulture);
+                                }
                             t.Rows.Add(copy);
                             n++;
                         }

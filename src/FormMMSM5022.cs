@@ -788,6 +788,7 @@ public class FormMMSM5022 : EF.EFForm
 				if (EI2.blk_info[0].Row >= 1)
 				{
 					mmSource.grid_time(this.efGrid1, "prod_time");
+					this.efGrid1.Sum("qty", "mat_theory_wt", "mat_act_wt", "sum_qty", "sum_wt", "enable_plan_num", "enable_plan_wt");
 					((C1.Win.C1FlexGrid.RowCol) this.efGrid1.Cols["keyvalue_2"]).DataMap = mmSource.MM55();
 					((C1.Win.C1FlexGrid.RowCol) this.efGrid1.Cols["heat_confm_flag"]).DataMap = mmSource.heat_confm_flag();
 					((C1.Win.C1FlexGrid.RowCol) this.efGrid1.Cols["mat_status"]).DataMap = mmSource.mat_status();
@@ -935,7 +936,7 @@ public class FormMMSM5022 : EF.EFForm
         try
         {
             query_mmsm51();
-            int i = this.efGrid1.Rows.Count - 2;
+            int i = Math.Max(0, this.efGrid1.Rows.Count - 2);
             EFMsgInfo = "查询获得[" + i.ToString() + "]条物料主档信息";
         }
         catch (Exception ex)

@@ -172,7 +172,7 @@ namespace MM
         private void FormMMSM5023_EF_DO_F2(object sender, EF_Args e)
         {
             query_mmsm51();
-            int row = efGrid1.Rows.Count - 1;
+            int row = Math.Max(0, efGrid1.Rows.Count - 2);
             this.EFMsgInfo = "查询获得[" + row.ToString() + "]条物料主档信息";
         }
 

@@ -494,7 +494,7 @@ namespace MM
         private void FormMMSM5024_EF_DO_F2(object sender, EF_Args e)
         {
             query_mmsm51();
-            int num = efGrid1.Rows.Count - 1;
+            int num = Math.Max(0, efGrid1.Rows.Count - 2);
             EFMsgInfo = "查询获得[" + num.ToString() + "]条物料主档信息";
         }//query_Fn
 

@@ -132,7 +132,7 @@ namespace MM
         private void FormMMSM5024_EF_DO_F2(object sender, EF_Args e)
         {
             this.query_mmsm51();
-            int num = this.efGrid1.Rows.Count - 1;
+            int num = Math.Max(0, this.efGrid1.Rows.Count - 2);
             base.EFMsgInfo = "查询获得[" + num.ToString() + "]条物料主档信息";
         }
 

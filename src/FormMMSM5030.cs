@@ -389,7 +389,7 @@ namespace MM
         private void FormMMSM5030_EF_DO_F2(object sender, EF_Args e)
         {
             query_acaiwa();
-            int lv_count = this.efGrid1.Rows.Count - 2;
+            int lv_count = Math.Max(0, this.efGrid1.Rows.Count - 2);
             this.EFMsgInfo = "查询获得[" + lv_count.ToString() + "]条物料异动履历信息";
         }
       

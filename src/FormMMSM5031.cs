@@ -293,7 +293,7 @@ namespace MM
         private void FormMMSM5031_EF_DO_F2(object sender, EF_Args e)
         {
             query_jl01();
-            int rows = efGrid1.Rows.Count - 2;
+            int rows = Math.Max(0, efGrid1.Rows.Count - 2);
             EFMsgInfo = "查询获得[" + rows.ToString() + "]条捆包计量信息";
         }
 

@@ -300,7 +300,7 @@ namespace MM
               private void FormMMSM5032_EF_DO_F2(object sender, EF.EF_Args e)
               {
                   query_jl02();
-                  int Row = efGrid1.Rows.Count - 2;
+                  int Row = Math.Max(0, efGrid1.Rows.Count - 2);
                   this.EFMsgInfo = "查询获得[" + Row.ToString() + "]条计量信息";
               }
 

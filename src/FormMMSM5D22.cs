@@ -777,6 +777,7 @@ namespace MM {
                 }
                 if (eiInfo_gridRet.blk_info[0].Row >= 1) {
                     mmSource.grid_time(this.efGrid1, "prod_time");
+                    this.efGrid1.Sum("qty", "mat_theory_wt", "mat_act_wt","sum_qty","sum_wt","enable_plan_num","enable_plan_wt");
 
 
                     this.efGrid1.Cols["keyvalue_2"].DataMap = mmSource.MM55();
@@ -893,7 +894,7 @@ namespace MM {
             v_show = false;
             try {
                 this.query_mmsm51();
-                int qty = this.efGrid1.Rows.Count - 2;
+                int qty = Math.Max(0, this.efGrid1.Rows.Count - 2);
                 this.EFMsgInfo = "查询获得[" + qty.ToString() + "]条物料主档信息";
             } catch (Exception ex) {
                 MessageBox.Show(ex.ToString());

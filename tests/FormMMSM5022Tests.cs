@@ -34,7 +34,7 @@ namespace MM.Tests
             Choose(3);
             Click(Get<EFComboBox>(form, "cbo_mat_status"));
             Press(form, 2);
-            Assert.Equal(1, grid.EFUserRows);
+            Assert.Equal("查询获得[1]条物料主档信息", form.EFMsgInfo);
             Assert.Equal("MA0011", grid[1, "mat_no"]);
 
             Get<EFComboBox>(form, "cbo_mat_status").Text = "";
@@ -59,18 +59,18 @@ namespace MM.Tests
         [Fact]
         public void F6_marks_the_clicked_material_not_ground_and_needs_a_ticked_row()
         {
+            Heats("3A001", "3A001");
+            Press(form, 2);
+            Click(grid, 3, 3);
             Press(form, 6);
             Assert.Equal("请至少选择一条材料信息，进行［材料未修磨处理］操作！", LastMessage);
-
-            Heats("3A001", "3A002");
-            Press(form, 2);
             Assert.Equal("1", grid[2, "keyvalue_2"]);
             Click(grid, 2, 3);
             Assert.Equal(true, grid[2, "check_option"]);
             Assert.Equal("MA0012", Get<EFLabelText>(form, "lt_mat_no_q").EFEnterText);
             Press(form, 6);
             Assert.Equal("修改1条记录成功", form.EFMsgInfo);
-            Assert.Equal(1, grid.EFUserRows);
+            Assert.Equal(2, grid.EFUserRows);
             Assert.Equal("0", grid[1, "keyvalue_2"]);
         }
     }

@@ -24,6 +24,7 @@ namespace MM.Tests
             Enter("lt_good_wt", "9");
             Press(form, 2);
             Assert.Equal(2, grid.EFUserRows);
+            Assert.Equal("查询获得[1]条物料主档信息", form.EFMsgInfo);
             Assert.Equal("MA0011", grid[1, "mat_no"]);
             Assert.Equal("2", grid[2, "qty"]);
             Assert.Equal("0", Get<EFLabelText>(form, "lt_good_wt").EFEnterText);

@@ -22,6 +22,7 @@ namespace MM.Tests
         {
             Press(form, 2);
             Assert.Equal(3, grid1.EFUserRows);
+            Assert.Equal("查询获得[2]条修磨实绩信息", form.EFMsgInfo);
             Assert.Equal("MA0023", grid1[2, "mat_no"]);
             Assert.Equal("4", grid1[3, "good_tube_num"]);
             Assert.Equal("1.2", grid1[3, "scrap_wt"]);

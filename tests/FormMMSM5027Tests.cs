@@ -23,6 +23,7 @@ namespace MM.Tests
         {
             Press(form, 2);
             Assert.Equal(3, grid.EFUserRows);
+            Assert.Equal("查询获得[2]条物料主档信息", form.EFMsgInfo);
             Assert.Equal("12.2", grid[3, "mat_act_wt"]);
         }
 

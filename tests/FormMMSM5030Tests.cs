@@ -39,6 +39,7 @@ namespace MM.Tests
             Get<EFCheckBox>(form, "efCheckBox1").Checked = true;
             Press(form, 2);
             Assert.Equal(0, grid.EFUserRows);
+            Assert.Equal("查询获得[0]条物料异动履历信息", form.EFMsgInfo);
         }
     }
 }

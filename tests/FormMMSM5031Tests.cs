@@ -11,6 +11,8 @@ namespace MM.Tests
         {
             FormMMSM5031 form = Open<FormMMSM5031>();
             EFGrid grid = Get<EFGrid>(form, "efGrid1");
+            Press(form, 2);
+            Assert.Equal("查询获得[0]条捆包计量信息", form.EFMsgInfo);
             Get<EFDateTimePicker>(form, "lt_date").Value = new DateTime(2006, 6, 2);
             Get<EFDateTimePicker>(form, "lt_date2").Value = new DateTime(2006, 6, 2);
             Press(form, 2);

@@ -15,6 +15,9 @@ namespace MM.Tests
             Assert.Equal("1", grid[1, "jh"]);
             Assert.Equal("1.24", grid[2, "net_wt"]);
             Assert.Equal("查询获得[1]条计量信息", form.EFMsgInfo);
+            Get<EFCheckBox>(form, "efCheckBox1").Checked = true;
+            Press(form, 2);
+            Assert.Equal("查询获得[0]条计量信息", form.EFMsgInfo);
         }
     }
 }

@@ -21,11 +21,11 @@ namespace MM.Tests
         public void F2_queries_the_electroslag_materials_and_filters_by_grade()
         {
             Press(form, 2);
-            Assert.Equal(3, grid.EFUserRows);
+            Assert.Equal("查询获得[3]条物料主档信息", form.EFMsgInfo);
             Assert.Equal("M40041", grid[1, "mat_no"]);
             Get<EFComboBox>(form, "lt_sg_sign").Text = "Cr12MoV";
             Press(form, 2);
-            Assert.Equal(1, grid.EFUserRows);
+            Assert.Equal(2, grid.EFUserRows);
             Assert.Equal("M40051", grid[1, "mat_no"]);
         }
 
@@ -46,11 +46,11 @@ namespace MM.Tests
             Press(form, 6);
             Assert.Equal("请至少选择一条材料信息，进行［材料未修磨处理］操作！", LastMessage);
             Press(form, 2);
-            Click(grid, 1, 2);
+            Click(grid, 3, 2);
             Assert.Equal(1, grid.EFChoiceCount);
             Press(form, 6);
             Assert.Equal("修改1条记录成功", form.EFMsgInfo);
-            Assert.Equal(3, grid.EFUserRows);
+            Assert.Equal(4, grid.EFUserRows);
         }
 
         [Fact]

@@ -908,7 +908,7 @@ public class FormMMSM5022 : EF.EFForm
 		handle_info.SetColVal(1, 9, lh);
 		handle_info.SetColName(10, "heat_no_to");
 		handle_info.SetColVal(1, 10, heat_no_to);
-		this.efGrid1.Subtotal(C1.Win.C1FlexGrid.AggregateEnum.Clear);
+		this.efGrid2.Subtotal(C1.Win.C1FlexGrid.AggregateEnum.Clear);
 		
 		EI2 = EI.EITuxedo.CallService("mmsm51_inq5", handle_info);
 		

@@ -866,7 +866,7 @@ namespace MM {
             eiInfo_grid.SetColVal(1, 10, strheatnoto);
 
 
-            this.efGrid1.Subtotal(C1.Win.C1FlexGrid.AggregateEnum.Clear);
+            this.efGrid2.Subtotal(C1.Win.C1FlexGrid.AggregateEnum.Clear);
             eiInfo_gridRet = EITuxedo.CallService("mmsm51_dinq5", eiInfo_grid);
             eiInfo_gridRet.GetBlockVal(this.efGrid2, true);
             if (eiInfo_gridRet.sys_info.flag == -1) {

@@ -65,6 +65,7 @@ namespace MM.Tests
             Press(form, 6);
             Assert.Equal("请至少选择一条材料信息，进行［材料未修磨处理］操作！", LastMessage);
             Assert.Equal("1", grid[2, "keyvalue_2"]);
+            Press(form, 3);
             Click(grid, 2, 3);
             Assert.Equal(true, grid[2, "check_option"]);
             Assert.Equal("MA0012", Get<EFLabelText>(form, "lt_mat_no_q").EFEnterText);

@@ -46,6 +46,7 @@ namespace MM.Tests
             Press(form, 6);
             Assert.Equal("请至少选择一条材料信息，进行［材料未修磨处理］操作！", LastMessage);
             Press(form, 2);
+            Press(form, 3);
             Click(grid, 3, 2);
             Assert.Equal(1, grid.EFChoiceCount);
             Press(form, 6);

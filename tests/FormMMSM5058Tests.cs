@@ -10,7 +10,7 @@ namespace MM.Tests
     {
         protected T form;
         protected EFGrid heats, mats;
-        private readonly string day, heat, otherHeat;
+        private readonly string heat, otherHeat;
 
         protected InspectionRequestTests(DateTime day, string heat, string otherHeat)
         {

@@ -326,8 +326,11 @@ namespace MM
             if (this.lt_pono_q.EFEnterText.Trim().Length != 0)
             {
                 this.query_mmsm73();
-                this.efGrid1[1, "check_option"] = true;
-                this.efGrid1_Click(sender, e);
+                if (this.efGrid1.EFUserRows >= 1)
+                {
+                    this.efGrid1[1, "check_option"] = true;
+                    this.efGrid1_Click(sender, e);
+                }
                 this.efTabControl1.SelectTab(4);
             }
         }
@@ -535,6 +538,7 @@ namespace MM
             qty = long.Parse(this.lt_qty.EFEnterText.Trim());
             crossShpCode = this.cbo_cross_shp_code.Text.Trim();
             hotSendFlag = this.cbo_hot_send_flag.Text.Trim();
+            fixFlag = this.cbo_fix_flag.Text.Trim();
             remark = this.lt_remark3.EFEnterText.ToString().Trim();
             heatNo = this.lt_heat_no2.EFEnterText.Trim() + this.lt_heat_no3.EFEnterText.Trim();
             if (hotSendFlag.Trim() != "C")

@@ -31,7 +31,7 @@ namespace MM.Tests
         }
 
         [Fact]
-        public void Load_queries_the_PONO_handed_over_and_shows_its_chemistry()
+        public void Load_queries_the_PONO_handed_over_and_shows_its_chemistry_or_nothing()
         {
             form = Open<FormMMSM5003>("common_parameter_1=P8001");
             EF_Args.common_parameter_1 = "";
@@ -39,6 +39,10 @@ namespace MM.Tests
             Assert.Equal("C8001", Text("lt_cast_no"));
             Assert.Equal(4, Get<TabControl>(form, "efTabControl1").SelectedIndex);
             Assert.Equal("0.45", Grid(7)[1, "c"]);
+            form = Open<FormMMSM5003>("common_parameter_1=P9999");
+            EF_Args.common_parameter_1 = "";
+            Assert.Equal(0, Grid(1).EFUserRows);
+            Assert.Empty(Messages);
         }
 
         [Fact]
@@ -141,7 +145,13 @@ namespace MM.Tests
             Button("b_add_3");
             Assert.Equal("三炼钢目前只存在【 冷送 】流程，请重新选择【热送标记】，当前操作失败！", LastMessage);
             Get<ComboBox>(form, "cbo_hot_send_flag").Text = "C";
-            AddThenDelete(4, "b_add_3", "b_del_3", "heat_no", "38001BX");
+            Get<ComboBox>(form, "cbo_fix_flag").Text = "0";
+            Button("b_add_3");
+            int r = RowOf(Grid(4), "heat_no", "38001BX");
+            Assert.Equal("0", Grid(4)[r, "fix_flag"]);
+            Grid(4)[r, "check_option"] = true;
+            Button("b_del_3");
+            Assert.Equal(-1, RowOf(Grid(4), "heat_no", "38001BX"));
         }
 
         [Fact]

@@ -657,7 +657,7 @@ public class FormMMSM5022 : EF.EFForm
 				{
 					C1.Win.C1FlexGrid.CellRange cr2 = this.efGrid1.GetCellRange(r, c);
 					
-					if (this.efGrid1[r, c].ToString() == "0")
+					if (Convert.ToString(this.efGrid1[r, c]) == "0")
 					{
 						cr2.StyleNew.BackColor = Color.Red;
 					}

@@ -386,7 +386,7 @@ namespace MM
                                 this.EFArgs.buttonStatusHold = true;
                                 return;
                             }
-                            if (year_month.Length != 6 || DateTime.TryParse(year_month, out dtime))
+                            if (year_month.Length != 6 || !DateTime.TryParseExact(year_month, "yyyyMM", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out dtime))
                             {
                                 this.EFMsgInfo = "第" + i + "行的日期格式不正确，应为'YYYYMM'！请检查输入！";
                                 this.EFArgs.buttonStatusHold = true;

@@ -44,6 +44,9 @@ namespace MM.Tests
             grid[3, "product_code"] = "7101";
             grid[3, "sg_code"] = "7A1";
             grid[3, "cross_shape_code"] = "S";
+            grid[3, "year_month"] = "202313";
+            Press(form, 3);
+            Assert.Equal("第3行的日期格式不正确，应为'YYYYMM'！请检查输入！", form.EFMsgInfo);
             grid[3, "year_month"] = "202307";
             Press(form, 3);
             Assert.Equal("新增1条记录成功", form.EFMsgInfo);

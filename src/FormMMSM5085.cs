@@ -33,6 +33,7 @@ namespace MM
         private EFGrid efGrid2;
         private EFButton efButton1;
         private IContainer components = null;
+        private bool jl_next_ok = false;
 
         public FormMMSM5085()
         {
@@ -41,11 +42,15 @@ namespace MM
 
         private void b_wt_Click(object sender, EventArgs e)
         {
-            this.lt_jh_add_next();
             EIInfo info = new EIInfo();
             string str = this.lt_heat_no.EFEnterText.Trim();
             MessageBoxButtons buttons = MessageBoxButtons.YesNo;
             if (MessageBox.Show("您确实要对炉号【" + str + "】进行" + mmSource.form_para3 + "吗？", "提示", buttons) == DialogResult.No)
+            {
+                return;
+            }
+            this.lt_jh_add_next();
+            if (!this.jl_next_ok)
             {
                 return;
             }
@@ -535,6 +540,7 @@ namespace MM
 
         private void lt_jh_add_next()
         {
+            this.jl_next_ok = false;
             EIInfo info = new EIInfo();
             double num2 = 0.0;
             long num3 = 0L;
@@ -587,6 +593,7 @@ namespace MM
             }
             else
             {
+                this.jl_next_ok = true;
                 this.query_mmwrjl01(this.lt_heat_no.EFEnterText.Trim());
             }
         }

@@ -50,15 +50,18 @@ namespace MM.Tests
         }
 
         [Fact]
-        public void Confirm_stores_the_bundle_and_confirms_the_heat_weighing()
+        public void Confirm_stores_the_bundle_and_confirms_the_heat_weighing_after_a_yes_only()
         {
             Pick("D6002");
             Dialog(10, delegate(Form f)
             {
                 Click(Get<EFButton>(f, "efButton1"));
+                Reply(DialogResult.No);
+                Click(Get<EFButton>(f, "b_wt"));
                 Reply(DialogResult.Yes);
                 Click(Get<EFButton>(f, "b_wt"));
             });
+            Assert.DoesNotContain("记录已存在，新增失败！", Messages); // a No stored no bundle
             Assert.Equal("修改1条记录成功", LastMessage);
             Assert.Equal("2", mats[1, "wt_mode"]);
             Assert.Equal("2.395", mats[1, "mat_act_wt"]);

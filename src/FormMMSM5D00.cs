@@ -164,6 +164,11 @@ namespace MM
 		  {
 	        if (efGrid1[i,"check_option"]==null)  efGrid1[i,"check_option"]=false;
 	        if ((bool)efGrid1[i,"check_option"]==false) continue;
+	        if (p_check(efGrid1,i)<0)
+	        {
+	          ef_args.buttonStatusHold=true;
+	          return;
+	        }
           }
 		  inInfo.SetBlockVal(efGrid1);
 		  EIInfo outInfo=EITuxedo.CallService("mmxcd0_qc_ins", inInfo);

@@ -58,6 +58,10 @@ namespace MM.Tests
             grid[3, "std_sg_code"] = "7GB7A2";
             grid[3, "sg_sign"] = "20CrMo";
             Press(form, 3);
+            Assert.Equal("标准代码不能为空，请修正!", form.EFMsgInfo);
+            grid[3, "std_code"] = "7GB";
+            grid[3, "sg_code"] = "7A2";
+            Press(form, 3);
             Assert.Equal("新增成功!", form.EFMsgInfo);
             Assert.Equal("20CrMo", grid[RowOf("7GB7A2"), "sg_sign"]);
         }

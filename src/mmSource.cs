@@ -56,7 +56,7 @@ namespace MM
                     if (grid_zy[i, col_name].ToString().Trim().Length == 14)
                     {
                         grid_zy[i, col_name] =
-                            System.DateTime.ParseExact(grid_zy[i, col_name].ToString(),
+                            System.DateTime.ParseExact(grid_zy[i, col_name].ToString().Trim(),
                             "yyyyMMddHHmmss", null);
                     }
                 }
@@ -410,8 +410,9 @@ namespace MM
                 zy_lt.EFEnterText = "0";
             }
             s = zy_lt.EFEnterText.Trim();
+            double d;
 
-            if (zero_flag == "1" && double.Parse(s) <= 0)
+            if (zero_flag == "1" && (!double.TryParse(s, out d) || d <= 0))
             {
                 MessageBox.Show("信息【" +
                         xx_name +

@@ -122,6 +122,10 @@ namespace MM.Tests
             Enter("lt_strand_no", "2");
             Button("b_add_2");
             Assert.Equal("信息【平均拉速】必须大于零，请重新输入,【当前操作】失败！", LastMessage);
+            Enter("lt_shit_speed_avg", "1.1m");
+            Messages.Clear();
+            Button("b_add_2");
+            Assert.Equal("信息【平均拉速】必须大于零，请重新输入,【当前操作】失败！", LastMessage);
             Enter("lt_shit_speed_avg", "1.1");
             Enter("lt_elec_whisk_avg_ele", "280");
             Enter("lt_elec_whisk_avg_freq", "4");

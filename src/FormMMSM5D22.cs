@@ -687,7 +687,7 @@ namespace MM {
                             || this.efGrid1.Cols[k].Name.ToString().ToLower().Equals("pch_judge_code")
                             || this.efGrid1.Cols[k].Name.ToString().ToLower().Equals("complex_decide_code")) {
                         C1.Win.C1FlexGrid.CellRange c1 = this.efGrid1.GetCellRange(j, k);
-                        if (this.efGrid1[j, k].ToString() == "0") {
+                        if (Convert.ToString(this.efGrid1[j, k]) == "0") {
                             c1.StyleNew.BackColor = System.Drawing.Color.Red;
                         } else {
                             c1.StyleNew.BackColor = System.Drawing.Color.White;

@@ -99,6 +99,7 @@ namespace MM
             qty = Int64.Parse(lt_qty.EFEnterText.Trim());
             cross_shp_code = cbo_cross_shp_code.Text.Trim(); //选择
             hot_send_flag = cbo_hot_send_flag.Text.Trim(); //选择
+            fix_flag = cbo_fix_flag.Text.Trim(); //选择
             remark = efLabelText4.EFEnterText.ToString().Trim();
             heat_no = lt_heat_no2.EFEnterText.Trim() + lt_heat_no3.EFEnterText.Trim();
 

@@ -158,8 +158,10 @@ namespace MM.Tests
             Choose(1);
             Click(Get<Control>(form, "cbo_heat_no"));
             Enter("efLabelText4", "首炉");
+            Get<ComboBox>(form, "cbo_fix_flag").Text = "0";
             Button("efButton3");
             Assert.Equal("首炉", Grid(8)[RowOf(8, "heat_no", "38001AX"), "remark"]);
+            Assert.Equal("0", Grid(8)[RowOf(8, "heat_no", "38001AX"), "fix_flag"]);
             Grid(8)[RowOf(8, "heat_no", "38001AX"), "check_option"] = true;
             Button("efButton1");
             Assert.Equal(-1, RowOf(8, "heat_no", "38001AX"));

@@ -48,9 +48,9 @@ namespace MM {
                 }
 
                 if (_EO1.blk_info[0].Row > 0) {
-                    ((C1FlexGridBase)efGrid1).Cols["mat_from"].DataMap = mmSource.ym03();
+                    efGrid1.Cols["mat_from"].DataMap = mmSource.ym03();
 
-                    ((C1FlexGridBase)efGrid1).AutoSizeCols();
+                    efGrid1.AutoSizeCols();
                     mmSource.SetColEdit_first(efGrid1);
 
                 }             
@@ -74,31 +74,31 @@ namespace MM {
             if (_EO1.sys_info.flag == -1) { MessageBox.Show(_EO1.sys_info.msg, "提示"); return; }
             if (_EO1.blk_info[0].Row > 0) {
 
-                ((C1FlexGridBase)efGrid2).Cols["check_option"].Visible = false;
-                ((C1FlexGridBase)efGrid2).Cols["rec_creator"].Visible =  false;
-                ((C1FlexGridBase)efGrid2).Cols["rec_create_time"].Visible  =  false;
-                ((C1FlexGridBase)efGrid2).Cols["rec_revisor"].Visible   =  false;
-                ((C1FlexGridBase)efGrid2).Cols["rec_revise_time"].Visible    =  false;
-                ((C1FlexGridBase)efGrid2).Cols["archive_flag"].Visible     =  false;
-                ((C1FlexGridBase)efGrid2).Cols["mat_track_no"].Visible      =  false;
+                efGrid2.Cols["check_option"].Visible = false;
+                efGrid2.Cols["rec_creator"].Visible =  false;
+                efGrid2.Cols["rec_create_time"].Visible  =  false;
+                efGrid2.Cols["rec_revisor"].Visible   =  false;
+                efGrid2.Cols["rec_revise_time"].Visible    =  false;
+                efGrid2.Cols["archive_flag"].Visible     =  false;
+                efGrid2.Cols["mat_track_no"].Visible      =  false;
 
-                ((C1FlexGridBase)efGrid2).Cols["keyvalue_2"].DataMap     = mmSource.MM55();
-                ((C1FlexGridBase)efGrid2).Cols["heat_confm_flag"].DataMap  = mmSource.heat_confm_flag();
-                ((C1FlexGridBase)efGrid2).Cols["wt_mode"].DataMap     = mmSource.wt_mode();
-                ((C1FlexGridBase)efGrid2).Cols["mat_status"].DataMap      = mmSource.mat_status();
-                ((C1FlexGridBase)efGrid2).Cols["cross_shp_code"].DataMap   = mmSource.cross_shp_code();
-                ((C1FlexGridBase)efGrid2).Cols["surface_decide_code"].DataMap  = mmSource.surface_decide_code();
-                ((C1FlexGridBase)efGrid2).Cols["pch_judge_code"].DataMap  = mmSource.pch_judge_code();
-                ((C1FlexGridBase)efGrid2).Cols["complex_decide_code"].DataMap = mmSource.complex_decide_code();
-                ((C1FlexGridBase)efGrid2).Cols["hold_flag"].DataMap     = mmSource.hold_flag();
-                ((C1FlexGridBase)efGrid2).Cols["old_complex_decide_code"].DataMap  = mmSource.complex_decide_code();
-                ((C1FlexGridBase)efGrid2).Cols["product_flag"].DataMap   = mmSource.product_flag();
+                efGrid2.Cols["keyvalue_2"].DataMap     = mmSource.MM55();
+                efGrid2.Cols["heat_confm_flag"].DataMap  = mmSource.heat_confm_flag();
+                efGrid2.Cols["wt_mode"].DataMap     = mmSource.wt_mode();
+                efGrid2.Cols["mat_status"].DataMap      = mmSource.mat_status();
+                efGrid2.Cols["cross_shp_code"].DataMap   = mmSource.cross_shp_code();
+                efGrid2.Cols["surface_decide_code"].DataMap  = mmSource.surface_decide_code();
+                efGrid2.Cols["pch_judge_code"].DataMap  = mmSource.pch_judge_code();
+                efGrid2.Cols["complex_decide_code"].DataMap = mmSource.complex_decide_code();
+                efGrid2.Cols["hold_flag"].DataMap     = mmSource.hold_flag();
+                efGrid2.Cols["old_complex_decide_code"].DataMap  = mmSource.complex_decide_code();
+                efGrid2.Cols["product_flag"].DataMap   = mmSource.product_flag();
 
-                ((C1FlexGridBase)efGrid2).Cols["mat_from"].DataMap   = mmSource.ym03();
-                ((C1FlexGridBase)efGrid2).Cols["mat_dest"].DataMap   = mmSource.ym03();
+                efGrid2.Cols["mat_from"].DataMap   = mmSource.ym03();
+                efGrid2.Cols["mat_dest"].DataMap   = mmSource.ym03();
 
-                ((C1FlexGridBase)efGrid2).AutoSizeCols();
-                ((C1FlexGridBase)efGrid2).AllowEditing = false;
+                efGrid2.AutoSizeCols();
+                efGrid2.AllowEditing = false;
 
             }
         }

@@ -222,8 +222,8 @@ namespace MM
         private void FormMMSM5026_EF_DO_F2(object sender, EF_Args e)
         {
             this.query_mmsm70();
-            int num = Math.Max(0, this.efGrid1.Rows.Count - 2);
-            base.EFMsgInfo = "查询获得[" + num.ToString() + "]条修磨实绩信息";
+            int rec_count = Math.Max(0, this.efGrid1.Rows.Count - 2);
+            base.EFMsgInfo = "查询获得[" + rec_count.ToString() + "]条修磨实绩信息";
         }
 
         private void FormMMSM5026_Load(object sender, EventArgs e)
@@ -242,38 +242,38 @@ namespace MM
 
         private void query_mmsm70()
         {
-            EIInfo iI = new EIInfo();
-            string str = "";
-            string str2 = "";
-            string str3 = "19000101";
-            string str4 = "99001231";
-            string str5 = "";
+            EIInfo in_info = new EIInfo();
+            string pono = "";
+            string heat_no = "";
+            string cjrq = "19000101";
+            string cjrq2 = "99001231";
+            string mat_no = "";
             if (this.efCheckBox1.Checked)
             {
-                str3 = this.lt_date.Value.ToString("yyyyMMdd");
-                str4 = this.lt_date2.Value.ToString("yyyyMMdd");
+                cjrq = this.lt_date.Value.ToString("yyyyMMdd");
+                cjrq2 = this.lt_date2.Value.ToString("yyyyMMdd");
             }
-            str = this.lt_pono_q.EFEnterText.Trim();
-            str2 = this.lt_heat_no_q.EFEnterText.Trim();
-            str5 = this.lt_mat_no_q.EFEnterText.Trim();
-            iI.SetColName(1, "pono");
-            iI.SetColVal(1, 1, str);
-            iI.SetColName(2, "heat_no");
-            iI.SetColVal(1, 2, str2);
-            iI.SetColName(3, "cjrq");
-            iI.SetColVal(1, 3, str3);
-            iI.SetColName(4, "cjrq2");
-            iI.SetColVal(1, 4, str4);
-            iI.SetColName(5, "mat_no");
-            iI.SetColVal(1, 5, str5);
+            pono = this.lt_pono_q.EFEnterText.Trim();
+            heat_no = this.lt_heat_no_q.EFEnterText.Trim();
+            mat_no = this.lt_mat_no_q.EFEnterText.Trim();
+            in_info.SetColName(1, "pono");
+            in_info.SetColVal(1, 1, pono);
+            in_info.SetColName(2, "heat_no");
+            in_info.SetColVal(1, 2, heat_no);
+            in_info.SetColName(3, "cjrq");
+            in_info.SetColVal(1, 3, cjrq);
+            in_info.SetColName(4, "cjrq2");
+            in_info.SetColVal(1, 4, cjrq2);
+            in_info.SetColName(5, "mat_no");
+            in_info.SetColVal(1, 5, mat_no);
             this.efGrid1.Subtotal(AggregateEnum.Clear);
-            EIInfo info2 = EITuxedo.CallService("mmsm70_inq", iI);
-            info2.GetBlockVal(this.efGrid1, true);
-            if (info2.sys_info.flag == -1)
+            EIInfo out_info = EITuxedo.CallService("mmsm70_inq", in_info);
+            out_info.GetBlockVal(this.efGrid1, true);
+            if (out_info.sys_info.flag == -1)
             {
-                MessageBox.Show(info2.sys_info.msg, "提示");
+                MessageBox.Show(out_info.sys_info.msg, "提示");
             }
-            else if (info2.blk_info[0].Row >= 1)
+            else if (out_info.blk_info[0].Row >= 1)
             {
                 this.efGrid1.Cols["check_option"].Visible = false;
                 this.efGrid1.Cols["rec_creator"].Visible = false;
@@ -286,7 +286,7 @@ namespace MM
                 this.efGrid1.Cols["abn_len"].Visible = false;
                 mmSource.grid_time(this.efGrid1, "start_time_real");
                 mmSource.grid_time(this.efGrid1, "end_time_real");
-                this.efGrid1.Sum(new object[] { "good_tube_num", "good_wt", "scrap_num", "scrap_wt" });
+                this.efGrid1.Sum("good_tube_num", "good_wt", "scrap_num", "scrap_wt");
                 this.efGrid1.AutoSizeCols();
                 mmSource.SetColEdit_first(this.efGrid1);
             }
@@ -294,40 +294,40 @@ namespace MM
 
         private void query_mmsm70_tj()
         {
-            EIInfo iI = new EIInfo();
-            string str = "";
-            string str2 = "";
-            string str3 = "19000101";
-            string str4 = "99001231";
-            string str5 = "";
+            EIInfo in_info = new EIInfo();
+            string pono = "";
+            string heat_no = "";
+            string cjrq = "19000101";
+            string cjrq2 = "99001231";
+            string mat_no = "";
             if (this.efCheckBox1.Checked)
             {
-                str3 = this.lt_date.Value.ToString("yyyyMMdd");
-                str4 = this.lt_date2.Value.ToString("yyyyMMdd");
+                cjrq = this.lt_date.Value.ToString("yyyyMMdd");
+                cjrq2 = this.lt_date2.Value.ToString("yyyyMMdd");
             }
-            str = this.lt_pono_q.EFEnterText.Trim();
-            str2 = this.lt_heat_no_q.EFEnterText.Trim();
-            str5 = this.lt_mat_no_q.EFEnterText.Trim();
-            iI.SetColName(1, "pono");
-            iI.SetColVal(1, 1, str);
-            iI.SetColName(2, "heat_no");
-            iI.SetColVal(1, 2, str2);
-            iI.SetColName(3, "cjrq");
-            iI.SetColVal(1, 3, str3);
-            iI.SetColName(4, "cjrq2");
-            iI.SetColVal(1, 4, str4);
-            iI.SetColName(5, "mat_no");
-            iI.SetColVal(1, 5, str5);
+            pono = this.lt_pono_q.EFEnterText.Trim();
+            heat_no = this.lt_heat_no_q.EFEnterText.Trim();
+            mat_no = this.lt_mat_no_q.EFEnterText.Trim();
+            in_info.SetColName(1, "pono");
+            in_info.SetColVal(1, 1, pono);
+            in_info.SetColName(2, "heat_no");
+            in_info.SetColVal(1, 2, heat_no);
+            in_info.SetColName(3, "cjrq");
+            in_info.SetColVal(1, 3, cjrq);
+            in_info.SetColName(4, "cjrq2");
+            in_info.SetColVal(1, 4, cjrq2);
+            in_info.SetColName(5, "mat_no");
+            in_info.SetColVal(1, 5, mat_no);
             this.efGrid2.Subtotal(AggregateEnum.Clear);
-            EIInfo info2 = EITuxedo.CallService("mmsm70_inq2", iI);
-            info2.GetBlockVal(this.efGrid2, true);
-            if (info2.sys_info.flag == -1)
+            EIInfo out_info = EITuxedo.CallService("mmsm70_inq2", in_info);
+            out_info.GetBlockVal(this.efGrid2, true);
+            if (out_info.sys_info.flag == -1)
             {
-                MessageBox.Show(info2.sys_info.msg, "提示");
+                MessageBox.Show(out_info.sys_info.msg, "提示");
             }
-            else if (info2.blk_info[0].Row >= 1)
+            else if (out_info.blk_info[0].Row >= 1)
             {
-                this.efGrid2.Sum(new object[] { "good_tube_num", "good_wt", "good_len", "scrap_num", "scrap_wt" });
+                this.efGrid2.Sum("good_tube_num", "good_wt", "good_len", "scrap_num", "scrap_wt");
                 this.efGrid2.AutoSizeCols();
                 mmSource.SetColEdit_first(this.efGrid2);
             }

@@ -11,72 +11,72 @@ namespace MM
     {
         private void query_mmsm73_1(string pono, int sm_backlog_seq)
         {
-            string str = "";
-            string str2 = "";
-            string str3 = "";
-            string str4 = "";
-            string str5 = "";
-            string str6 = "";
+            string startTimeReal = "";
+            string endTimeReal = "";
+            string actLandTime = "";
+            string ladleCloseTime = "";
+            string startTimeTdDry = "";
+            string endTimeTdDry = "";
             EIInfo sendInfo = new EIInfo ();
             sendInfo.SetColName(1, "pono");
             sendInfo.SetColVal(1, 1, pono);
             sendInfo.SetColName(2, "sm_backlog_seq");
             sendInfo.SetColVal(1, 2, sm_backlog_seq);
-            EIInfo info2 = EITuxedo.CallService("mmsm73_inq2", sendInfo);
-            if (info2.sys_info.flag == -1)
+            EIInfo outInfo = EITuxedo.CallService("mmsm73_inq2", sendInfo);
+            if (outInfo.sys_info.flag == -1)
             {
-                MessageBox.Show(info2.sys_info.msg, "提示");
+                MessageBox.Show(outInfo.sys_info.msg, "提示");
             }
-            else if (info2.blk_info[0].Row >= 1)
+            else if (outInfo.blk_info[0].Row >= 1)
             {
-                this.lt_pono.EFEnterText = info2.GetColVal(1, "pono").ToString().Trim();
-                this.lt_heat_no.EFEnterText = info2.GetColVal(1, "heat_no").ToString().Trim();
-                this.lt_sm_backlog_seq.EFEnterText = info2.GetColVal(1, "sm_backlog_seq").ToString().Trim();
-                this.lt_sm_backlog_code.EFEnterText = info2.GetColVal(1, "sm_backlog_code").ToString().Trim();
-                this.lt_station_no.EFEnterText = info2.GetColVal(1, "station_no").ToString().Trim();
-                this.lt_cast_no.EFEnterText = info2.GetColVal(1, "cast_no").ToString().Trim();
-                this.lt_sgst_no.EFEnterText = info2.GetColVal(1, "sgst_no").ToString().Trim();
-                this.lt_sg_std.EFEnterText = info2.GetColVal(1, "sg_std").ToString().Trim();
-                this.lt_sg_sign.EFEnterText = info2.GetColVal(1, "sg_sign").ToString().Trim();
-                str = info2.GetColVal(1, "start_time_real").ToString().Trim();
-                str2 = info2.GetColVal(1, "end_time_real").ToString().Trim();
-                this.lt_start_time_real.EFEnterText = mmSource.to_Date(str);
-                this.lt_end_time_real.EFEnterText = mmSource.to_Date(str2);
-                this.lt_start_grp_no.EFEnterText = mmSource.get_grp_no(info2.GetColVal(1, "start_grp_no").ToString().Trim());
-                this.lt_start_shift_no.EFEnterText = mmSource.get_shift_no(info2.GetColVal(1, "start_shift_no").ToString().Trim());
-                this.lt_end_grp_no.EFEnterText = mmSource.get_grp_no(info2.GetColVal(1, "end_grp_no").ToString().Trim());
-                this.lt_end_shift_no.EFEnterText = mmSource.get_shift_no(info2.GetColVal(1, "end_shift_no").ToString().Trim());
-                this.cbo_remark_weather.Text = info2.GetColVal(1, "remark_weather").ToString().Trim();
-                str3 = info2.GetColVal(1, "act_land_time").ToString().Trim();
-                str4 = info2.GetColVal(1, "ladle_close_time").ToString().Trim();
-                str5 = info2.GetColVal(1, "start_time_td_dry").ToString().Trim();
-                str6 = info2.GetColVal(1, "end_time_td_dry").ToString().Trim();
-                if (str3.Length == 14)
+                this.lt_pono.EFEnterText = outInfo.GetColVal(1, "pono").ToString().Trim();
+                this.lt_heat_no.EFEnterText = outInfo.GetColVal(1, "heat_no").ToString().Trim();
+                this.lt_sm_backlog_seq.EFEnterText = outInfo.GetColVal(1, "sm_backlog_seq").ToString().Trim();
+                this.lt_sm_backlog_code.EFEnterText = outInfo.GetColVal(1, "sm_backlog_code").ToString().Trim();
+                this.lt_station_no.EFEnterText = outInfo.GetColVal(1, "station_no").ToString().Trim();
+                this.lt_cast_no.EFEnterText = outInfo.GetColVal(1, "cast_no").ToString().Trim();
+                this.lt_sgst_no.EFEnterText = outInfo.GetColVal(1, "sgst_no").ToString().Trim();
+                this.lt_sg_std.EFEnterText = outInfo.GetColVal(1, "sg_std").ToString().Trim();
+                this.lt_sg_sign.EFEnterText = outInfo.GetColVal(1, "sg_sign").ToString().Trim();
+                startTimeReal = outInfo.GetColVal(1, "start_time_real").ToString().Trim();
+                endTimeReal = outInfo.GetColVal(1, "end_time_real").ToString().Trim();
+                this.lt_start_time_real.EFEnterText = mmSource.to_Date(startTimeReal);
+                this.lt_end_time_real.EFEnterText = mmSource.to_Date(endTimeReal);
+                this.lt_start_grp_no.EFEnterText = mmSource.get_grp_no(outInfo.GetColVal(1, "start_grp_no").ToString().Trim());
+                this.lt_start_shift_no.EFEnterText = mmSource.get_shift_no(outInfo.GetColVal(1, "start_shift_no").ToString().Trim());
+                this.lt_end_grp_no.EFEnterText = mmSource.get_grp_no(outInfo.GetColVal(1, "end_grp_no").ToString().Trim());
+                this.lt_end_shift_no.EFEnterText = mmSource.get_shift_no(outInfo.GetColVal(1, "end_shift_no").ToString().Trim());
+                this.cbo_remark_weather.Text = outInfo.GetColVal(1, "remark_weather").ToString().Trim();
+                actLandTime = outInfo.GetColVal(1, "act_land_time").ToString().Trim();
+                ladleCloseTime = outInfo.GetColVal(1, "ladle_close_time").ToString().Trim();
+                startTimeTdDry = outInfo.GetColVal(1, "start_time_td_dry").ToString().Trim();
+                endTimeTdDry = outInfo.GetColVal(1, "end_time_td_dry").ToString().Trim();
+                if (actLandTime.Length == 14)
                 {
-                    this.lt_act_land_time.Text = mmSource.to_Date(str3);
+                    this.lt_act_land_time.Text = mmSource.to_Date(actLandTime);
                 }
-                if (str4.Length == 14)
+                if (ladleCloseTime.Length == 14)
                 {
-                    this.lt_ladle_close_time.Text = mmSource.to_Date(str4);
+                    this.lt_ladle_close_time.Text = mmSource.to_Date(ladleCloseTime);
                 }
-                if (str5.Length == 14)
+                if (startTimeTdDry.Length == 14)
                 {
-                    this.lt_start_time_td_dry.Text = mmSource.to_Date(str5);
+                    this.lt_start_time_td_dry.Text = mmSource.to_Date(startTimeTdDry);
                 }
-                if (str6.Length == 14)
+                if (endTimeTdDry.Length == 14)
                 {
-                    this.lt_end_time_td_dry.Text = mmSource.to_Date(str6);
+                    this.lt_end_time_td_dry.Text = mmSource.to_Date(endTimeTdDry);
                 }
-                this.cbo_ladle_no.Text = info2.GetColVal(1, "ladle_no").ToString().Trim();
-                this.lt_act_land_temp.EFEnterText = info2.GetColVal(1, "act_land_temp").ToString().Trim();
-                this.lt_act_land_wt.EFEnterText = info2.GetColVal(1, "act_land_wt").ToString().Trim();
-                this.lt_ladle_close_wt.EFEnterText = info2.GetColVal(1, "ladle_close_wt").ToString().Trim();
-                this.cbo_td_no.Text = info2.GetColVal(1, "td_no").ToString().Trim();
-                this.cbo_powder_type2.Text = info2.GetColVal(1, "powder_type").ToString().Trim();
-                this.lt_powder_wt2.EFEnterText = info2.GetColVal(1, "powder_wt").ToString().Trim();
-                this.cbo_td_car_no.Text = info2.GetColVal(1, "td_car_no").ToString().Trim();
-                this.lt_ladle_life.EFEnterText = info2.GetColVal(1, "ladle_life").ToString().Trim();
-                this.lt_remark_ph.EFEnterText = info2.GetColVal(1, "remark").ToString().Trim();
+                this.cbo_ladle_no.Text = outInfo.GetColVal(1, "ladle_no").ToString().Trim();
+                this.lt_act_land_temp.EFEnterText = outInfo.GetColVal(1, "act_land_temp").ToString().Trim();
+                this.lt_act_land_wt.EFEnterText = outInfo.GetColVal(1, "act_land_wt").ToString().Trim();
+                this.lt_ladle_close_wt.EFEnterText = outInfo.GetColVal(1, "ladle_close_wt").ToString().Trim();
+                this.cbo_td_no.Text = outInfo.GetColVal(1, "td_no").ToString().Trim();
+                this.cbo_powder_type2.Text = outInfo.GetColVal(1, "powder_type").ToString().Trim();
+                this.lt_powder_wt2.EFEnterText = outInfo.GetColVal(1, "powder_wt").ToString().Trim();
+                this.cbo_td_car_no.Text = outInfo.GetColVal(1, "td_car_no").ToString().Trim();
+                this.lt_ladle_life.EFEnterText = outInfo.GetColVal(1, "ladle_life").ToString().Trim();
+                this.lt_remark_ph.EFEnterText = outInfo.GetColVal(1, "remark").ToString().Trim();
             }
             else
             {
@@ -99,15 +99,15 @@ namespace MM
             sendInfo.SetColVal(1, 2, heatNo);
             sendInfo.SetColName(3, "sm_backlog_code");
             sendInfo.SetColVal(1, 3, sm_backlog_code);
-            EIInfo info2 = EITuxedo.CallService("mmsm73_inq3", sendInfo);
-            info2.GetBlockVal(this.efGrid1, true);
-            if (info2.sys_info.flag == -1)
+            EIInfo outInfo = EITuxedo.CallService("mmsm73_inq3", sendInfo);
+            outInfo.GetBlockVal(this.efGrid1, true);
+            if (outInfo.sys_info.flag == -1)
             {
-                MessageBox.Show(info2.sys_info.msg, "提示");
+                MessageBox.Show(outInfo.sys_info.msg, "提示");
             }
             else
             {
-                if (info2.blk_info[0].Row >= 1)
+                if (outInfo.blk_info[0].Row >= 1)
                 {
                     this.efGrid1.Cols["check_option"].Visible = false;
                     this.efGrid1.Cols["rec_creator"].Visible = false;
@@ -138,8 +138,8 @@ namespace MM
         private void FormMMSM5003_EF_DO_F2(object sender, EF_Args e)
         {
             this.query_mmsm73();
-            int num = this.efGrid1.Rows.Count - 1;
-            base.EFMsgInfo = "查询获得[" + num.ToString () + "]条连铸生产实绩信息";
+            int rowCount = this.efGrid1.Rows.Count - 1;
+            base.EFMsgInfo = "查询获得[" + rowCount.ToString () + "]条连铸生产实绩信息";
         }
 
         private void efGrid1_Click(object sender, EventArgs e)
@@ -178,14 +178,14 @@ namespace MM
             sendInfo.SetColVal(1, 1, pono);
             sendInfo.SetColName(2, "sm_backlog_seq");
             sendInfo.SetColVal(1, 2, "V");
-            EIInfo info2 = EITuxedo.CallService("mmsm5057_inq", sendInfo);
-            if (info2.sys_info.flag == -1)
+            EIInfo outInfo = EITuxedo.CallService("mmsm5057_inq", sendInfo);
+            if (outInfo.sys_info.flag == -1)
             {
-                MessageBox.Show(info2.sys_info.msg, "提示");
+                MessageBox.Show(outInfo.sys_info.msg, "提示");
             }
             else
             {
-                this.cbo_heat_no.Text = info2.GetColVal(1, "name");
+                this.cbo_heat_no.Text = outInfo.GetColVal(1, "name");
             }
         }
 
@@ -284,15 +284,15 @@ namespace MM
                 sendInfo.SetColVal(1, 14, endTimeTdDry);
                 sendInfo.SetColName(15, "td_car_no");
                 sendInfo.SetColVal(1, 15, this.cbo_td_car_no.Text);
-                sendInfo.SetColName(0x10, "ladle_life");
-                sendInfo.SetColVal(1, 0x10, this.lt_ladle_life.EFEnterText);
-                sendInfo.SetColName(0x11, "remark");
-                sendInfo.SetColVal(1, 0x11, this.lt_remark_ph.EFEnterText);
-                EIInfo info2 = EITuxedo.CallService("mmsm73_upd", sendInfo);
-                base.EFMsgInfo = info2.sys_info.msg;
-                if (info2.sys_info.flag == -1)
+                sendInfo.SetColName(16, "ladle_life");
+                sendInfo.SetColVal(1, 16, this.lt_ladle_life.EFEnterText);
+                sendInfo.SetColName(17, "remark");
+                sendInfo.SetColVal(1, 17, this.lt_remark_ph.EFEnterText);
+                EIInfo outInfo = EITuxedo.CallService("mmsm73_upd", sendInfo);
+                base.EFMsgInfo = outInfo.sys_info.msg;
+                if (outInfo.sys_info.flag == -1)
                 {
-                    MessageBox.Show(info2.sys_info.msg, "提示");
+                    MessageBox.Show(outInfo.sys_info.msg, "提示");
                 }
             }
         }
@@ -364,10 +364,10 @@ namespace MM
                 sendInfo.SetColVal(1, 4, tdMsrTmptTemp1);
                 sendInfo.SetColName(5, "remark");
                 sendInfo.SetColVal(1, 5, remark);
-                EIInfo info2 = EITuxedo.CallService("mmsm64_ins", sendInfo);
-                if (info2.sys_info.flag == -1)
+                EIInfo outInfo = EITuxedo.CallService("mmsm64_ins", sendInfo);
+                if (outInfo.sys_info.flag == -1)
                 {
-                    MessageBox.Show(info2.sys_info.msg, "提示");
+                    MessageBox.Show(outInfo.sys_info.msg, "提示");
                 }
                 this.query_mmsm64(pono_public, sm_backlog_seq_public, this.efGrid2);
             }
@@ -460,13 +460,13 @@ namespace MM
                 sendInfo.SetColVal(1, 14, this.lt_elec_whisk_avg_ele.EFEnterText);
                 sendInfo.SetColName(15, "elec_whisk_avg_freq");
                 sendInfo.SetColVal(1, 15, this.lt_elec_whisk_avg_freq.EFEnterText);
-                sendInfo.SetColName(0x10, "remark");
-                sendInfo.SetColVal(1, 0x10, this.lt_remark2.EFEnterText);
-                EIInfo info2 = EITuxedo.CallService("mmsm65_ins", sendInfo);
-                base.EFMsgInfo = info2.sys_info.msg;
-                if (info2.sys_info.flag == -1)
+                sendInfo.SetColName(16, "remark");
+                sendInfo.SetColVal(1, 16, this.lt_remark2.EFEnterText);
+                EIInfo outInfo = EITuxedo.CallService("mmsm65_ins", sendInfo);
+                base.EFMsgInfo = outInfo.sys_info.msg;
+                if (outInfo.sys_info.flag == -1)
                 {
-                    MessageBox.Show(info2.sys_info.msg, "提示");
+                    MessageBox.Show(outInfo.sys_info.msg, "提示");
                 }
                 this.query_mmsm65(pono_public, sm_backlog_seq_public, this.efGrid3);
             }
@@ -575,11 +575,11 @@ namespace MM
                 sendInfo.SetColVal(1, 11, matThick);
                 sendInfo.SetColName(12, "mat_width");
                 sendInfo.SetColVal(1, 12, matWidth);
-                EIInfo info2 = EITuxedo.CallService("mmsm66_ins", sendInfo);
-                base.EFMsgInfo = info2.sys_info.msg;
-                if (info2.sys_info.flag == -1)
+                EIInfo outInfo = EITuxedo.CallService("mmsm66_ins", sendInfo);
+                base.EFMsgInfo = outInfo.sys_info.msg;
+                if (outInfo.sys_info.flag == -1)
                 {
-                    MessageBox.Show(info2.sys_info.msg, "提示");
+                    MessageBox.Show(outInfo.sys_info.msg, "提示");
                 }
                 this.query_mmsm66(pono_public, sm_backlog_seq_public, this.efGrid4, 0);
             }

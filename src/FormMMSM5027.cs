@@ -56,44 +56,44 @@ namespace MM
 
         private void query_mmsm51()
         {
-            EIInfo service = new EIInfo();
-            string str = "";
-            string str2 = "";
-            string str3 = "190001010000";
-            string str4 = "990012310000";
-            string str5 = "";
-            string str6 = "";
+            EIInfo in_info = new EIInfo();
+            string pono = "";
+            string heat_no = "";
+            string cjrq = "190001010000";
+            string cjrq2 = "990012310000";
+            string mat_no = "";
+            string mat_status = "";
             if (this.efCheckBox1.Checked)
             {
-                str3 = this.lt_date.Value.ToString("yyyyMMddHHmmss");
-                str4 = this.lt_date2.Value.ToString("yyyyMMddHHmmss");
+                cjrq = this.lt_date.Value.ToString("yyyyMMddHHmmss");
+                cjrq2 = this.lt_date2.Value.ToString("yyyyMMddHHmmss");
             }
-            str = this.lt_pono_q.EFEnterText.Trim();
-            str2 = this.lt_heat_no_q.EFEnterText.Trim();
-            str5 = this.lt_mat_no_q.EFEnterText.Trim();
-            str6 = this.cbo_mat_status.Text.Trim();
-            service.SetColName(1, "pono");
-            service.SetColVal(1, 1, str);
-            service.SetColName(2, "heat_no");
-            service.SetColVal(1, 2, str2);
-            service.SetColName(3, "cjrq");
-            service.SetColVal(1, 3, str3);
-            service.SetColName(4, "cjrq2");
-            service.SetColVal(1, 4, str4);
-            service.SetColName(5, "mat_no");
-            service.SetColVal(1, 5, str5);
-            service.SetColName(6, "mat_status");
-            service.SetColVal(1, 6, str6);
-            service.SetColName(7, "factory_flag");
-            service.SetColVal(1, 7, "3");
+            pono = this.lt_pono_q.EFEnterText.Trim();
+            heat_no = this.lt_heat_no_q.EFEnterText.Trim();
+            mat_no = this.lt_mat_no_q.EFEnterText.Trim();
+            mat_status = this.cbo_mat_status.Text.Trim();
+            in_info.SetColName(1, "pono");
+            in_info.SetColVal(1, 1, pono);
+            in_info.SetColName(2, "heat_no");
+            in_info.SetColVal(1, 2, heat_no);
+            in_info.SetColName(3, "cjrq");
+            in_info.SetColVal(1, 3, cjrq);
+            in_info.SetColName(4, "cjrq2");
+            in_info.SetColVal(1, 4, cjrq2);
+            in_info.SetColName(5, "mat_no");
+            in_info.SetColVal(1, 5, mat_no);
+            in_info.SetColName(6, "mat_status");
+            in_info.SetColVal(1, 6, mat_status);
+            in_info.SetColName(7, "factory_flag");
+            in_info.SetColVal(1, 7, "3");
             this.efGrid1.Subtotal(AggregateEnum.Clear);
-            EIInfo info2 = EITuxedo.CallService("mmsm51_inq", service);
-            info2.GetBlockVal(this.efGrid1);
-            if (info2.sys_info.flag == -1)
+            EIInfo out_info = EITuxedo.CallService("mmsm51_inq", in_info);
+            out_info.GetBlockVal(this.efGrid1);
+            if (out_info.sys_info.flag == -1)
             {
-                MessageBox.Show(info2.sys_info.msg, "提示");
+                MessageBox.Show(out_info.sys_info.msg, "提示");
             }
-            else if (info2.blk_info[0].Row >= 1)
+            else if (out_info.blk_info[0].Row >= 1)
             {
                 this.efGrid1.Cols["check_option"].Visible = false;
                 this.efGrid1.Cols["rec_creator"].Visible = false;
@@ -110,7 +110,7 @@ namespace MM
                 mmSource.grid_time(this.efGrid1, "heat_confm_time");
                 mmSource.grid_time(this.efGrid1, "heat_fin_time");
                 mmSource.grid_time(this.efGrid1, "old_complex_decide_time");
-                this.efGrid1.Sum(new object[] { "qty", "mat_theory_wt", "mat_act_wt", "sum_qty", "sum_wt", "enable_plan_num", "enable_plan_wt" });
+                this.efGrid1.Sum("qty", "mat_theory_wt", "mat_act_wt", "sum_qty", "sum_wt", "enable_plan_num", "enable_plan_wt");
                 this.efGrid1.Cols["keyvalue_2"].DataMap = mmSource.MM55();
                 this.efGrid1.Cols["heat_confm_flag"].DataMap = mmSource.heat_confm_flag();
                 this.efGrid1.Cols["wt_mode"].DataMap = mmSource.wt_mode();
@@ -132,8 +132,8 @@ namespace MM
         private void FormMMSM5024_EF_DO_F2(object sender, EF_Args e)
         {
             this.query_mmsm51();
-            int num = Math.Max(0, this.efGrid1.Rows.Count - 2);
-            base.EFMsgInfo = "查询获得[" + num.ToString() + "]条物料主档信息";
+            int rec_count = Math.Max(0, this.efGrid1.Rows.Count - 2);
+            base.EFMsgInfo = "查询获得[" + rec_count.ToString() + "]条物料主档信息";
         }
 
         private void FormMMSM5024_Load(object sender, EventArgs e)
@@ -147,20 +147,20 @@ namespace MM
 
         private void cbo_mat_status_Click(object sender, EventArgs e)
         {
-            EIInfo service = new EIInfo();
-            service.SetColName(1, "code_class");
-            service.SetColVal(1, "code_class", "MM08");
-            EIInfo info2 = EITuxedo.CallService("mmep02_inq", service);
-            if (info2.sys_info.flag < 0)
+            EIInfo in_info = new EIInfo();
+            in_info.SetColName(1, "code_class");
+            in_info.SetColVal(1, "code_class", "MM08");
+            EIInfo out_info = EITuxedo.CallService("mmep02_inq", in_info);
+            if (out_info.sys_info.flag < 0)
             {
-                MessageBox.Show(info2.sys_info.msg.ToString(), "代码查询出错");
+                MessageBox.Show(out_info.sys_info.msg.ToString(), "代码查询出错");
             }
             else
             {
-                int num = info2.GetDropDownChoice(EFFunction.EFGetRectangle(this.cbo_mat_status), 10, new object[] { "code", "code_desc_1_content" });
-                if (num != -1)
+                int select_last = out_info.GetDropDownChoice(EFFunction.EFGetRectangle(this.cbo_mat_status), 10, "code", "code_desc_1_content");
+                if (select_last != -1)
                 {
-                    this.cbo_mat_status.Text = info2.GetColVal(num, "code");
+                    this.cbo_mat_status.Text = out_info.GetColVal(select_last, "code");
                 }
             }
         }
@@ -172,26 +172,26 @@ namespace MM
 
         private void FormMMSM5024_EF_DO_F3(object sender, EF_Args e)
         {
-            EIInfo service = new EIInfo();
-            int num = 0;
-            int num2 = 0;
-            string str = "";
-            int val = 0;
-            string str2 = "";
-            num = 1;
-            while (num <= this.efGrid1.EFUserRows)
+            EIInfo in_info = new EIInfo();
+            int i = 0;
+            int sel_count = 0;
+            string mat_no = "";
+            int split_num = 0;
+            string heat_split_code = "";
+            i = 1;
+            while (i <= this.efGrid1.EFUserRows)
             {
-                if (this.efGrid1[num, "check_option"] == null)
+                if (this.efGrid1[i, "check_option"] == null)
                 {
-                    this.efGrid1[num, "check_option"] = false;
+                    this.efGrid1[i, "check_option"] = false;
                 }
-                if ((bool)this.efGrid1[num, "check_option"])
+                if ((bool)this.efGrid1[i, "check_option"])
                 {
-                    num2++;
+                    sel_count++;
                 }
-                num++;
+                i++;
             }
-            if (num2 < 1)
+            if (sel_count < 1)
             {
                 MessageBox.Show("请选择一条材料信息，进行［炉号拆分］操作！", "提示");
             }
@@ -205,20 +205,20 @@ namespace MM
                 {
                     return;
                 }
-                str = this.lt_mat_no.EFEnterText.Trim();
-                val = int.Parse(this.lt_num.EFEnterText.Trim());
-                str2 = this.cbo_heat_no.Text.Trim();
-                service.SetColName(1, "mat_no");
-                service.SetColVal(1, 1, str);
-                service.SetColName(2, "num");
-                service.SetColVal(1, 2, val);
-                service.SetColName(3, "heat_no");
-                service.SetColVal(1, 3, str2);
-                EIInfo info2 = EITuxedo.CallService("mmsm51_lhcf", service);
-                base.EFMsgInfo = info2.sys_info.msg;
-                if (info2.sys_info.flag == -1)
+                mat_no = this.lt_mat_no.EFEnterText.Trim();
+                split_num = int.Parse(this.lt_num.EFEnterText.Trim());
+                heat_split_code = this.cbo_heat_no.Text.Trim();
+                in_info.SetColName(1, "mat_no");
+                in_info.SetColVal(1, 1, mat_no);
+                in_info.SetColName(2, "num");
+                in_info.SetColVal(1, 2, split_num);
+                in_info.SetColName(3, "heat_no");
+                in_info.SetColVal(1, 3, heat_split_code);
+                EIInfo out_info = EITuxedo.CallService("mmsm51_lhcf", in_info);
+                base.EFMsgInfo = out_info.sys_info.msg;
+                if (out_info.sys_info.flag == -1)
                 {
-                    MessageBox.Show(info2.sys_info.msg, "提示");
+                    MessageBox.Show(out_info.sys_info.msg, "提示");
                 }
                 else
                 {
@@ -231,9 +231,9 @@ namespace MM
         {
             int row = this.efGrid1.RowSel;
             int col = this.efGrid1.ColSel;
-            string str = "";
-            string str2 = "0";
-            string str3 = "";
+            string mat_no = "";
+            string qty = "0";
+            string heat_no = "";
             for (int i = 1; i <= this.efGrid1.EFUserRows; i++)
             {
                 this.efGrid1[i, "check_option"] = false;
@@ -241,35 +241,35 @@ namespace MM
             if (((this.efGrid1.EFUserRows >= 1) && (this.efGrid1[row, "mat_no"] != null)) && (row != this.efGrid1.EFUserRows))
             {
                 this.efGrid1[row, "check_option"] = true;
-                str = this.efGrid1[row, "mat_no"].ToString();
-                str2 = this.efGrid1[row, "qty"].ToString();
-                str3 = this.efGrid1[row, "heat_no"].ToString();
-                this.lt_mat_no.EFEnterText = str;
-                this.lt_num_old.EFEnterText = str2;
-                this.lt_heat_no.EFEnterText = str3;
+                mat_no = this.efGrid1[row, "mat_no"].ToString();
+                qty = this.efGrid1[row, "qty"].ToString();
+                heat_no = this.efGrid1[row, "heat_no"].ToString();
+                this.lt_mat_no.EFEnterText = mat_no;
+                this.lt_num_old.EFEnterText = qty;
+                this.lt_heat_no.EFEnterText = heat_no;
                 this.lt_mat_no.Enabled = false;
                 this.lt_num_old.Enabled = false;
                 this.lt_heat_no.Enabled = false;
-                this.efGroupBox2.Text = "炉号【" + str3 + "】材料号【" + str + "】的【炉号拆分】信息输入区域：";
+                this.efGroupBox2.Text = "炉号【" + heat_no + "】材料号【" + mat_no + "】的【炉号拆分】信息输入区域：";
             }
         }
 
         private void cbo_heat_no_Click(object sender, EventArgs e)
         {
-            EIInfo service = new EIInfo();
-            service.SetColName(1, "code_class");
-            service.SetColVal(1, "code_class", "MM63");
-            EIInfo info2 = EITuxedo.CallService("mmep02_inq", service);
-            if (info2.sys_info.flag < 0)
+            EIInfo in_info = new EIInfo();
+            in_info.SetColName(1, "code_class");
+            in_info.SetColVal(1, "code_class", "MM63");
+            EIInfo out_info = EITuxedo.CallService("mmep02_inq", in_info);
+            if (out_info.sys_info.flag < 0)
             {
-                MessageBox.Show(info2.sys_info.msg.ToString(), "代码查询出错");
+                MessageBox.Show(out_info.sys_info.msg.ToString(), "代码查询出错");
             }
             else
             {
-                int num = info2.GetDropDownChoice(EFFunction.EFGetRectangle(this.cbo_heat_no), 10, new object[] { "code", "code_desc_1_content" });
-                if (num != -1)
+                int select_last = out_info.GetDropDownChoice(EFFunction.EFGetRectangle(this.cbo_heat_no), 10, "code", "code_desc_1_content");
+                if (select_last != -1)
                 {
-                    this.cbo_heat_no.Text = info2.GetColVal(num, "code");
+                    this.cbo_heat_no.Text = out_info.GetColVal(select_last, "code");
                 }
             }
         }
@@ -318,9 +318,9 @@ namespace MM
             this.efGroupBox1.Controls.Add(this.lt_date);
             this.efGroupBox1.Controls.Add(this.lt_heat_no_q);
             this.efGroupBox1.Controls.Add(this.lt_pono_q);
-            this.efGroupBox1.Location = new Point(12, 0x29);
+            this.efGroupBox1.Location = new Point(12, 41);
             this.efGroupBox1.Name = "efGroupBox1";
-            this.efGroupBox1.Size = new Size(0x3d6, 0x4d);
+            this.efGroupBox1.Size = new Size(982, 77);
             this.efGroupBox1.TabIndex = 3;
             this.efGroupBox1.TabStop = false;
             this.efGroupBox1.Text = "查询条件：";
@@ -329,19 +329,19 @@ namespace MM
             this.efLabelText2.EFEname = null;
             this.efLabelText2.EFEnterText = "";
             this.efLabelText2.EFLeaveExpression = @".*";
-            this.efLabelText2.EFLen = 0x7fff;
+            this.efLabelText2.EFLen = 32767;
             this.efLabelText2.EFType=EF.ValueType.CHARACTER;
             this.efLabelText2.EFUpperCase = false;
-            this.efLabelText2.Location = new Point(0xe1, 0x2d);
+            this.efLabelText2.Location = new Point(225, 45);
             this.efLabelText2.Name = "efLabelText2";
-            this.efLabelText2.Size = new Size(0x3f, 0x15);
+            this.efLabelText2.Size = new Size(63, 21);
             this.efLabelText2.TabIndex = 11;
             this.cbo_mat_status.EFCname = "";
             this.cbo_mat_status.EFDropDown = false;
             this.cbo_mat_status.FormattingEnabled = true;
-            this.cbo_mat_status.Location = new Point(0x126, 0x2f);
+            this.cbo_mat_status.Location = new Point(294, 47);
             this.cbo_mat_status.Name = "cbo_mat_status";
-            this.cbo_mat_status.Size = new Size(0x66, 20);
+            this.cbo_mat_status.Size = new Size(102, 20);
             this.cbo_mat_status.TabIndex = 10;
             this.cbo_mat_status.KeyUp += new KeyEventHandler(this.cbo_mat_status_KeyUp);
             this.cbo_mat_status.Click += new EventHandler(this.cbo_mat_status_Click);
@@ -353,14 +353,14 @@ namespace MM
             this.lt_mat_no_q.EFLen = 10;
             this.lt_mat_no_q.EFType = EF.ValueType.CHARACTER;
             this.lt_mat_no_q.EFUpperCase = true;
-            this.lt_mat_no_q.Location = new Point(0x17, 0x2f);
+            this.lt_mat_no_q.Location = new Point(23, 47);
             this.lt_mat_no_q.Name = "lt_mat_no_q";
-            this.lt_mat_no_q.Size = new Size(0xb0, 0x15);
+            this.lt_mat_no_q.Size = new Size(176, 21);
             this.lt_mat_no_q.TabIndex = 9;
             this.efCheckBox1.AutoSize = true;
-            this.efCheckBox1.Location = new Point(0x1bb, 0x19);
+            this.efCheckBox1.Location = new Point(443, 25);
             this.efCheckBox1.Name = "efCheckBox1";
-            this.efCheckBox1.Size = new Size(0x54, 0x10);
+            this.efCheckBox1.Size = new Size(84, 16);
             this.efCheckBox1.TabIndex = 8;
             this.efCheckBox1.Text = "生产日期：";
             this.efCheckBox1.UseVisualStyleBackColor = true;
@@ -370,24 +370,24 @@ namespace MM
             this.efLabelText3.EFEname = null;
             this.efLabelText3.EFEnterText = "";
             this.efLabelText3.EFLeaveExpression = @".*";
-            this.efLabelText3.EFLen = 0x7fff;
+            this.efLabelText3.EFLen = 32767;
             this.efLabelText3.EFType=EF.ValueType.CHARACTER;
             this.efLabelText3.EFUpperCase = false;
-            this.efLabelText3.Location = new Point(0x29f, 20);
+            this.efLabelText3.Location = new Point(671, 20);
             this.efLabelText3.Name = "efLabelText3";
-            this.efLabelText3.Size = new Size(20, 0x15);
+            this.efLabelText3.Size = new Size(20, 21);
             this.efLabelText3.TabIndex = 7;
             this.lt_date2.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.lt_date2.Format = DateTimePickerFormat.Custom;
-            this.lt_date2.Location = new Point(0x2b9, 20);
+            this.lt_date2.Location = new Point(697, 20);
             this.lt_date2.Name = "lt_date2";
-            this.lt_date2.Size = new Size(0x93, 0x15);
+            this.lt_date2.Size = new Size(147, 21);
             this.lt_date2.TabIndex = 6;
             this.lt_date.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.lt_date.Format = DateTimePickerFormat.Custom;
-            this.lt_date.Location = new Point(0x20f, 20);
+            this.lt_date.Location = new Point(527, 20);
             this.lt_date.Name = "lt_date";
-            this.lt_date.Size = new Size(0x8e, 0x15);
+            this.lt_date.Size = new Size(142, 21);
             this.lt_date.TabIndex = 5;
             this.lt_heat_no_q.EFArrange = ArrangeMode.Horizontal;
             this.lt_heat_no_q.EFCname = "炉号：";
@@ -397,9 +397,9 @@ namespace MM
             this.lt_heat_no_q.EFLen = 11;
             this.lt_heat_no_q.EFType = EF.ValueType.CHARACTER;
             this.lt_heat_no_q.EFUpperCase = true;
-            this.lt_heat_no_q.Location = new Point(0xf4, 20);
+            this.lt_heat_no_q.Location = new Point(244, 20);
             this.lt_heat_no_q.Name = "lt_heat_no_q";
-            this.lt_heat_no_q.Size = new Size(0x98, 0x15);
+            this.lt_heat_no_q.Size = new Size(152, 21);
             this.lt_heat_no_q.TabIndex = 1;
             this.lt_pono_q.EFArrange = ArrangeMode.Horizontal;
             this.lt_pono_q.EFCname = "PONO号：";
@@ -409,9 +409,9 @@ namespace MM
             this.lt_pono_q.EFLen = 7;
             this.lt_pono_q.EFType = EF.ValueType.CHARACTER;
             this.lt_pono_q.EFUpperCase = true;
-            this.lt_pono_q.Location = new Point(0x17, 20);
+            this.lt_pono_q.Location = new Point(23, 20);
             this.lt_pono_q.Name = "lt_pono_q";
-            this.lt_pono_q.Size = new Size(0xb0, 0x15);
+            this.lt_pono_q.Size = new Size(176, 21);
             this.lt_pono_q.TabIndex = 0;
             this.efGroupBox2.Controls.Add(this.efGrid1);
             this.efGroupBox2.Controls.Add(this.cbo_heat_no);
@@ -420,9 +420,9 @@ namespace MM
             this.efGroupBox2.Controls.Add(this.lt_num_old);
             this.efGroupBox2.Controls.Add(this.lt_num);
             this.efGroupBox2.Controls.Add(this.lt_mat_no);
-            this.efGroupBox2.Location = new Point(12, 0x7c);
+            this.efGroupBox2.Location = new Point(12, 124);
             this.efGroupBox2.Name = "efGroupBox2";
-            this.efGroupBox2.Size = new Size(0x3d6, 500);
+            this.efGroupBox2.Size = new Size(982, 500);
             this.efGroupBox2.TabIndex = 5;
             this.efGroupBox2.TabStop = false;
             this.efGroupBox2.Text = "炉号拆分信息输入区域:";
@@ -433,24 +433,24 @@ namespace MM
             this.efGrid1.EFAllowMenuNew = true;
             this.efGrid1.EFAllowMenuSaveAs = true;
             this.efGrid1.EFChoiceCount = 0;
-            this.efGrid1.EFCols = 0x87;
+            this.efGrid1.EFCols = 135;
             this.efGrid1.EFRows = 2;
-            this.efGrid1.EFUserCols = 0x86;
+            this.efGrid1.EFUserCols = 134;
             this.efGrid1.EFUserRows = 1;
-            this.efGrid1.Location = new Point(11, 0x1d);
+            this.efGrid1.Location = new Point(11, 29);
             this.efGrid1.Name = "efGrid1";
             this.efGrid1.Rows.Count = 2;
-            this.efGrid1.Rows.DefaultSize = 0x12;
+            this.efGrid1.Rows.DefaultSize = 18;
             this.efGrid1.ShowCursor = true;
-            this.efGrid1.Size = new Size(0x3bf, 0x174);
+            this.efGrid1.Size = new Size(959, 372);
             this.efGrid1.TabIndex = 9;
             this.efGrid1.Click += new EventHandler(this.efGrid1_Click);
             this.cbo_heat_no.EFCname = "";
             this.cbo_heat_no.EFDropDown = false;
             this.cbo_heat_no.FormattingEnabled = true;
-            this.cbo_heat_no.Location = new Point(0x145, 0x1ce);
+            this.cbo_heat_no.Location = new Point(325, 462);
             this.cbo_heat_no.Name = "cbo_heat_no";
-            this.cbo_heat_no.Size = new Size(0x5e, 20);
+            this.cbo_heat_no.Size = new Size(94, 20);
             this.cbo_heat_no.TabIndex = 8;
             this.cbo_heat_no.Click += new EventHandler(this.cbo_heat_no_Click);
             this.efLabelText1.EFArrange = ArrangeMode.Horizontal;
@@ -458,24 +458,24 @@ namespace MM
             this.efLabelText1.EFEname = null;
             this.efLabelText1.EFEnterText = "";
             this.efLabelText1.EFLeaveExpression = @".*";
-            this.efLabelText1.EFLen = 0x7fff;
+            this.efLabelText1.EFLen = 32767;
             this.efLabelText1.EFType=EF.ValueType.CHARACTER;
             this.efLabelText1.EFUpperCase = false;
-            this.efLabelText1.Location = new Point(0xe3, 0x1cd);
+            this.efLabelText1.Location = new Point(227, 461);
             this.efLabelText1.Name = "efLabelText1";
-            this.efLabelText1.Size = new Size(0x65, 0x15);
+            this.efLabelText1.Size = new Size(101, 21);
             this.efLabelText1.TabIndex = 7;
             this.lt_heat_no.EFArrange = ArrangeMode.Horizontal;
             this.lt_heat_no.EFCname = "源炉号：";
             this.lt_heat_no.EFEname = null;
             this.lt_heat_no.EFEnterText = "";
             this.lt_heat_no.EFLeaveExpression = @".*";
-            this.lt_heat_no.EFLen = 0x7fff;
+            this.lt_heat_no.EFLen = 32767;
             this.lt_heat_no.EFType=EF.ValueType.CHARACTER;
             this.lt_heat_no.EFUpperCase = false;
-            this.lt_heat_no.Location = new Point(10, 0x1a9);
+            this.lt_heat_no.Location = new Point(10, 425);
             this.lt_heat_no.Name = "lt_heat_no";
-            this.lt_heat_no.Size = new Size(0x9b, 0x15);
+            this.lt_heat_no.Size = new Size(155, 21);
             this.lt_heat_no.TabIndex = 6;
             this.lt_num_old.EFArrange = ArrangeMode.Horizontal;
             this.lt_num_old.EFCname = "源材料支数:";
@@ -485,9 +485,9 @@ namespace MM
             this.lt_num_old.EFLen = 50;
             this.lt_num_old.EFType = EF.ValueType.CHARACTER;
             this.lt_num_old.EFUpperCase = false;
-            this.lt_num_old.Location = new Point(0x1e8, 0x1a9);
+            this.lt_num_old.Location = new Point(488, 425);
             this.lt_num_old.Name = "lt_num_old";
-            this.lt_num_old.Size = new Size(0xc1, 0x15);
+            this.lt_num_old.Size = new Size(193, 21);
             this.lt_num_old.TabIndex = 3;
             this.lt_num.EFArrange = ArrangeMode.Horizontal;
             this.lt_num.EFCname = "拆批支数:";
@@ -497,9 +497,9 @@ namespace MM
             this.lt_num.EFLen = 3;
             this.lt_num.EFType = EF.ValueType.NUMERIC;
             this.lt_num.EFUpperCase = false;
-            this.lt_num.Location = new Point(0x20f, 0x1cd);
+            this.lt_num.Location = new Point(527, 461);
             this.lt_num.Name = "lt_num";
-            this.lt_num.Size = new Size(0x9a, 0x15);
+            this.lt_num.Size = new Size(154, 21);
             this.lt_num.TabIndex = 2;
             this.lt_mat_no.EFArrange = ArrangeMode.Horizontal;
             this.lt_mat_no.EFCname = "源材料号:";
@@ -509,11 +509,11 @@ namespace MM
             this.lt_mat_no.EFLen = 50;
             this.lt_mat_no.EFType = EF.ValueType.CHARACTER;
             this.lt_mat_no.EFUpperCase = false;
-            this.lt_mat_no.Location = new Point(0xe3, 0x1a9);
+            this.lt_mat_no.Location = new Point(227, 425);
             this.lt_mat_no.Name = "lt_mat_no";
-            this.lt_mat_no.Size = new Size(0xc1, 0x15);
+            this.lt_mat_no.Size = new Size(193, 21);
             this.lt_mat_no.TabIndex = 1;
-            base.ClientSize = new Size(0x3f8, 0x2d4);
+            base.ClientSize = new Size(1016, 724);
             base.Controls.Add(this.efGroupBox2);
             base.Controls.Add(this.efGroupBox1);
             base.EFCName = "炼钢炉号拆分";

@@ -690,20 +690,20 @@ namespace MM
 
         private void cbo_mat_status_Click(object sender, EventArgs e)
         {
-            EIInfo info = new EIInfo();
-            info.SetColName(1, "code_class");
-            info.SetColVal(1, "code_class", "MM08");
-            EIInfo info2 = EITuxedo.CallService("mmep02_inq", info);
-            if (info2.sys_info.flag < 0)
+            EIInfo in_info = new EIInfo();
+            in_info.SetColName(1, "code_class");
+            in_info.SetColVal(1, "code_class", "MM08");
+            EIInfo out_info = EITuxedo.CallService("mmep02_inq", in_info);
+            if (out_info.sys_info.flag < 0)
             {
-                MessageBox.Show(info2.sys_info.msg.ToString(), "代码查询出错");
+                MessageBox.Show(out_info.sys_info.msg.ToString(), "代码查询出错");
             }
             else
             {
-                int num = info2.GetDropDownChoice(EFFunction.EFGetRectangle(this.cbo_mat_status), 10, new object[] { "code", "code_desc_1_content" });
-                if (num != -1)
+                int select_last = out_info.GetDropDownChoice(EFFunction.EFGetRectangle(this.cbo_mat_status), 10, "code", "code_desc_1_content");
+                if (select_last != -1)
                 {
-                    this.cbo_mat_status.Text = info2.GetColVal(num, "code");
+                    this.cbo_mat_status.Text = out_info.GetColVal(select_last, "code");
                 }
             }
         }
@@ -715,20 +715,20 @@ namespace MM
 
         private void cbo_surface_decide_code_Click(object sender, EventArgs e)
         {
-            EIInfo info = new EIInfo();
-            info.SetColName(1, "code_class");
-            info.SetColVal(1, "code_class", "MM09");
-            EIInfo info2 = EITuxedo.CallService("mmep02_inq", info);
-            if (info2.sys_info.flag < 0)
+            EIInfo in_info = new EIInfo();
+            in_info.SetColName(1, "code_class");
+            in_info.SetColVal(1, "code_class", "MM09");
+            EIInfo out_info = EITuxedo.CallService("mmep02_inq", in_info);
+            if (out_info.sys_info.flag < 0)
             {
-                MessageBox.Show(info2.sys_info.msg.ToString(), "代码查询出错");
+                MessageBox.Show(out_info.sys_info.msg.ToString(), "代码查询出错");
             }
             else
             {
-                int num = info2.GetDropDownChoice(EFFunction.EFGetRectangle(this.cbo_surface_decide_code), 10, new object[] { "code", "code_desc_1_content" });
-                if (num != -1)
+                int select_last = out_info.GetDropDownChoice(EFFunction.EFGetRectangle(this.cbo_surface_decide_code), 10, "code", "code_desc_1_content");
+                if (select_last != -1)
                 {
-                    this.cbo_surface_decide_code.Text = info2.GetColVal(num, "code");
+                    this.cbo_surface_decide_code.Text = out_info.GetColVal(select_last, "code");
                 }
             }
         }
@@ -775,9 +775,9 @@ namespace MM
             if ((this.efGrid1.EFUserRows >= 1) && ((this.efGrid1[rowSel, "mat_no"] != null) && (rowSel != this.efGrid1.EFUserRows)))
             {
                 this.efGrid1[rowSel, "check_option"] = true;
-                string str = this.efGrid1[rowSel, "mat_no"].ToString();
-                this.efGroupBox2.Text = "材料号[" + str + "]的退火实绩信息输入区域：";
-                this.query_mmsm51_1(str);
+                string mat_no = this.efGrid1[rowSel, "mat_no"].ToString();
+                this.efGroupBox2.Text = "材料号[" + mat_no + "]的退火实绩信息输入区域：";
+                this.query_mmsm51_1(mat_no);
             }
         }
 
@@ -788,45 +788,43 @@ namespace MM
         private void FormMMSM50D1_EF_DO_F2(object sender, EF_Args e)
         {
             this.query_mmsm51();
-            int num = Math.Max(0, this.efGrid1.Rows.Count - 2);
-            base.EFMsgInfo = "查询获得[" + num.ToString() + "]条物料主档信息";
+            int row_count = Math.Max(0, this.efGrid1.Rows.Count - 2);
+            base.EFMsgInfo = "查询获得[" + row_count.ToString() + "]条物料主档信息";
         }
 
         private void FormMMSM50D1_EF_DO_F3(object sender, EF_Args e)
         {
-            EIInfo elementInfo = new EIInfo();
-            EIInfo info2 = new EIInfo();
-            int num2 = 0;
-            int num3 = 0;
-            string str = "";
-            string str2 = "";
-            string str3 = "";
-            double num4 = 0.0;
-            double num5 = 0.0;
-            double num6 = 0.0;
-            double num7 = 0.0;
-            double num8 = 0.0;
-            double num9 = 0.0;
-            double num10 = 0.0;
-            double num11 = 0.0;
-            string str4 = "";
-            string str5 = "";
-            string str6 = "";
-            str4 = this.lt_start_time_real.Value.ToString("yyyyMMddHHmmss");
-            str5 = this.lt_end_time_real.Value.ToString("yyyyMMddHHmmss");
-            str6 = this.lt_remark.EFEnterText.Trim();
-            for (num2 = 1; num2 <= this.efGrid1.EFUserRows; num2++)
+            EIInfo in_info = new EIInfo();
+            int i = 0;
+            int check_count = 0;
+            string surface_decide_code = "";
+            string surface_decide_remark = "";
+            double good_tube_num = 0.0;
+            double good_wt = 0.0;
+            double good_len = 0.0;
+            double abn_num = 0.0;
+            double abn_wt = 0.0;
+            double abn_len = 0.0;
+            double scrap_num = 0.0;
+            double scrap_wt = 0.0;
+            string start_time_real = "";
+            string end_time_real = "";
+            string remark = "";
+            start_time_real = this.lt_start_time_real.Value.ToString("yyyyMMddHHmmss");
+            end_time_real = this.lt_end_time_real.Value.ToString("yyyyMMddHHmmss");
+            remark = this.lt_remark.EFEnterText.Trim();
+            for (i = 1; i <= this.efGrid1.EFUserRows; i++)
             {
-                if (this.efGrid1[num2, "check_option"] == null)
+                if (this.efGrid1[i, "check_option"] == null)
                 {
-                    this.efGrid1[num2, "check_option"] = false;
+                    this.efGrid1[i, "check_option"] = false;
                 }
-                if ((bool) this.efGrid1[num2, "check_option"])
+                if ((bool) this.efGrid1[i, "check_option"])
                 {
-                    num3++;
+                    check_count++;
                 }
             }
-            if (num3 != 1)
+            if (check_count != 1)
             {
                 MessageBox.Show("请选择一条材料信息，进行［退火实绩收集］的操作！", "提示");
             }
@@ -900,51 +898,50 @@ namespace MM
                 }
                 else
                 {
-                    str2 = this.cbo_surface_decide_code.Text.Trim();
-                    str3 = this.lt_surface_decide_remark.EFEnterText.Trim();
-                    num4 = double.Parse(this.lt_good_tube_num.EFEnterText);
-                    num5 = double.Parse(this.lt_good_wt.EFEnterText);
-                    num6 = double.Parse(this.lt_good_len.EFEnterText);
-                    num7 = double.Parse(this.lt_abn_num.EFEnterText);
-                    num8 = double.Parse(this.lt_abn_wt.EFEnterText);
-                    num9 = double.Parse(this.lt_abn_len.EFEnterText);
-                    num10 = double.Parse(this.lt_scrap_num.EFEnterText);
-                    num11 = double.Parse(this.lt_scrap_wt.EFEnterText);
-                    elementInfo.SetBlockVal(this.efGrid1);
-                    info2 = elementInfo;
-                    info2.AddNewBlock();
-                    info2.BlockNow = 2;
-                    info2.SetColName(1, "surface_decide_code");
-                    info2.SetColVal(1, 1, str2);
-                    info2.SetColName(2, "surface_decide_remark");
-                    info2.SetColVal(1, 2, str3);
-                    info2.SetColName(3, "good_tube_num");
-                    info2.SetColVal(1, 3, num4);
-                    info2.SetColName(4, "good_wt");
-                    info2.SetColVal(1, 4, num5);
-                    info2.SetColName(5, "good_len");
-                    info2.SetColVal(1, 5, num6);
-                    info2.SetColName(6, "abn_num");
-                    info2.SetColVal(1, 6, num7);
-                    info2.SetColName(7, "abn_wt");
-                    info2.SetColVal(1, 7, num8);
-                    info2.SetColName(8, "abn_len");
-                    info2.SetColVal(1, 8, num9);
-                    info2.SetColName(9, "scrap_num");
-                    info2.SetColVal(1, 9, num10);
-                    info2.SetColName(10, "scrap_wt");
-                    info2.SetColVal(1, 10, num11);
-                    info2.SetColName(11, "start_time_real");
-                    info2.SetColVal(1, 11, str4);
-                    info2.SetColName(12, "end_time_real");
-                    info2.SetColVal(1, 12, str5);
-                    info2.SetColName(13, "remark");
-                    info2.SetColVal(1, 13, str6);
-                    EIInfo info3 = EITuxedo.CallService("mmsm51_tuih", info2);
-                    base.EFMsgInfo = info3.sys_info.msg;
-                    if (info3.sys_info.flag == -1)
+                    surface_decide_code = this.cbo_surface_decide_code.Text.Trim();
+                    surface_decide_remark = this.lt_surface_decide_remark.EFEnterText.Trim();
+                    good_tube_num = double.Parse(this.lt_good_tube_num.EFEnterText);
+                    good_wt = double.Parse(this.lt_good_wt.EFEnterText);
+                    good_len = double.Parse(this.lt_good_len.EFEnterText);
+                    abn_num = double.Parse(this.lt_abn_num.EFEnterText);
+                    abn_wt = double.Parse(this.lt_abn_wt.EFEnterText);
+                    abn_len = double.Parse(this.lt_abn_len.EFEnterText);
+                    scrap_num = double.Parse(this.lt_scrap_num.EFEnterText);
+                    scrap_wt = double.Parse(this.lt_scrap_wt.EFEnterText);
+                    in_info.SetBlockVal(this.efGrid1);
+                    in_info.AddNewBlock();
+                    in_info.BlockNow = 2;
+                    in_info.SetColName(1, "surface_decide_code");
+                    in_info.SetColVal(1, 1, surface_decide_code);
+                    in_info.SetColName(2, "surface_decide_remark");
+                    in_info.SetColVal(1, 2, surface_decide_remark);
+                    in_info.SetColName(3, "good_tube_num");
+                    in_info.SetColVal(1, 3, good_tube_num);
+                    in_info.SetColName(4, "good_wt");
+                    in_info.SetColVal(1, 4, good_wt);
+                    in_info.SetColName(5, "good_len");
+                    in_info.SetColVal(1, 5, good_len);
+                    in_info.SetColName(6, "abn_num");
+                    in_info.SetColVal(1, 6, abn_num);
+                    in_info.SetColName(7, "abn_wt");
+                    in_info.SetColVal(1, 7, abn_wt);
+                    in_info.SetColName(8, "abn_len");
+                    in_info.SetColVal(1, 8, abn_len);
+                    in_info.SetColName(9, "scrap_num");
+                    in_info.SetColVal(1, 9, scrap_num);
+                    in_info.SetColName(10, "scrap_wt");
+                    in_info.SetColVal(1, 10, scrap_wt);
+                    in_info.SetColName(11, "start_time_real");
+                    in_info.SetColVal(1, 11, start_time_real);
+                    in_info.SetColName(12, "end_time_real");
+                    in_info.SetColVal(1, 12, end_time_real);
+                    in_info.SetColName(13, "remark");
+                    in_info.SetColVal(1, 13, remark);
+                    EIInfo out_info = EITuxedo.CallService("mmsm51_tuih", in_info);
+                    base.EFMsgInfo = out_info.sys_info.msg;
+                    if (out_info.sys_info.flag == -1)
                     {
-                        MessageBox.Show(info3.sys_info.msg, "提示");
+                        MessageBox.Show(out_info.sys_info.msg, "提示");
                     }
                     else
                     {
@@ -976,50 +973,50 @@ namespace MM
 
         private void query_mmsm51()
         {
-            EIInfo elementInfo = new EIInfo();
-            string str = "";
-            string str2 = "";
-            string str3 = "19000101";
-            string str4 = "99001231";
-            string str5 = "";
-            string str6 = "";
+            EIInfo in_info = new EIInfo();
+            string pono = "";
+            string heat_no = "";
+            string cjrq = "19000101";
+            string cjrq2 = "99001231";
+            string mat_no = "";
+            string mat_status = "";
             if (this.efCheckBox1.Checked)
             {
-                str3 = this.lt_date.Value.ToString("yyyyMMdd");
-                str4 = this.lt_date2.Value.ToString("yyyyMMdd");
+                cjrq = this.lt_date.Value.ToString("yyyyMMdd");
+                cjrq2 = this.lt_date2.Value.ToString("yyyyMMdd");
             }
-            str = this.lt_pono_q.EFEnterText.Trim();
-            str2 = this.lt_heat_no_q.EFEnterText.Trim();
-            str5 = this.lt_mat_no_q.EFEnterText.Trim();
-            str6 = this.cbo_mat_status.Text.Trim();
-            elementInfo.SetColName(1, "pono");
-            elementInfo.SetColVal(1, 1, str);
-            elementInfo.SetColName(2, "heat_no");
-            elementInfo.SetColVal(1, 2, str2);
-            elementInfo.SetColName(3, "cjrq");
-            elementInfo.SetColVal(1, 3, str3);
-            elementInfo.SetColName(4, "cjrq2");
-            elementInfo.SetColVal(1, 4, str4);
-            elementInfo.SetColName(5, "mat_no");
-            elementInfo.SetColVal(1, 5, str5);
-            elementInfo.SetColName(6, "mat_status");
-            elementInfo.SetColVal(1, 6, str6);
-            elementInfo.SetColName(7, "in_flag");
-            elementInfo.SetColVal(1, 7, "0");
-            elementInfo.SetColName(8, "factory_flag");
-            elementInfo.SetColVal(1, 8, "D");
-            elementInfo.SetColName(9, "keyvalue_2");
-            elementInfo.SetColVal(1, 9, "3");
+            pono = this.lt_pono_q.EFEnterText.Trim();
+            heat_no = this.lt_heat_no_q.EFEnterText.Trim();
+            mat_no = this.lt_mat_no_q.EFEnterText.Trim();
+            mat_status = this.cbo_mat_status.Text.Trim();
+            in_info.SetColName(1, "pono");
+            in_info.SetColVal(1, 1, pono);
+            in_info.SetColName(2, "heat_no");
+            in_info.SetColVal(1, 2, heat_no);
+            in_info.SetColName(3, "cjrq");
+            in_info.SetColVal(1, 3, cjrq);
+            in_info.SetColName(4, "cjrq2");
+            in_info.SetColVal(1, 4, cjrq2);
+            in_info.SetColName(5, "mat_no");
+            in_info.SetColVal(1, 5, mat_no);
+            in_info.SetColName(6, "mat_status");
+            in_info.SetColVal(1, 6, mat_status);
+            in_info.SetColName(7, "in_flag");
+            in_info.SetColVal(1, 7, "0");
+            in_info.SetColName(8, "factory_flag");
+            in_info.SetColVal(1, 8, "D");
+            in_info.SetColName(9, "keyvalue_2");
+            in_info.SetColVal(1, 9, "3");
             this.efGrid1.Subtotal(AggregateEnum.Clear);
-            EIInfo info2 = EITuxedo.CallService("mmsm51_xm_inq", elementInfo);
-            info2.GetBlockVal(this.efGrid1);
-            if (info2.sys_info.flag == -1)
+            EIInfo out_info = EITuxedo.CallService("mmsm51_xm_inq", in_info);
+            out_info.GetBlockVal(this.efGrid1);
+            if (out_info.sys_info.flag == -1)
             {
-                MessageBox.Show(info2.sys_info.msg, "提示");
+                MessageBox.Show(out_info.sys_info.msg, "提示");
             }
             else
             {
-                if (info2.blk_info[0].Row >= 1)
+                if (out_info.blk_info[0].Row >= 1)
                 {
                     this.efGrid1.Cols["check_option"].Visible = false;
                     this.efGrid1.Cols["rec_creator"].Visible = false;
@@ -1028,7 +1025,7 @@ namespace MM
                     this.efGrid1.Cols["rec_revise_time"].Visible = false;
                     this.efGrid1.Cols["archive_flag"].Visible = false;
                     this.efGrid1.Cols["mat_track_no"].Visible = false;
-                    this.efGrid1.Sum(new object[] { "qty", "mat_theory_wt", "mat_act_wt", "sum_qty", "sum_wt", "enable_plan_num", "enable_plan_wt" });
+                    this.efGrid1.Sum("qty", "mat_theory_wt", "mat_act_wt", "sum_qty", "sum_wt", "enable_plan_num", "enable_plan_wt");
                     this.efGrid1.Cols["keyvalue_2"].DataMap = mmSource.MM55();
                     this.efGrid1.Cols["heat_confm_flag"].DataMap = mmSource.heat_confm_flag();
                     this.efGrid1.Cols["wt_mode"].DataMap = mmSource.wt_mode();
@@ -1051,28 +1048,28 @@ namespace MM
 
         private void query_mmsm51_1(string mat_no)
         {
-            EIInfo elementInfo = new EIInfo();
-            elementInfo.SetColName(1, "mat_no");
-            elementInfo.SetColVal(1, 1, mat_no);
-            elementInfo.SetColName(2, "in_flag");
-            elementInfo.SetColVal(1, 2, " ");
-            elementInfo.SetColName(3, "factory_flag");
-            elementInfo.SetColVal(1, 3, "D");
-            EIInfo info2 = EITuxedo.CallService("mmsm51_inq6", elementInfo);
-            if (info2.sys_info.flag == -1)
+            EIInfo in_info = new EIInfo();
+            in_info.SetColName(1, "mat_no");
+            in_info.SetColVal(1, 1, mat_no);
+            in_info.SetColName(2, "in_flag");
+            in_info.SetColVal(1, 2, " ");
+            in_info.SetColName(3, "factory_flag");
+            in_info.SetColVal(1, 3, "D");
+            EIInfo out_info = EITuxedo.CallService("mmsm51_inq6", in_info);
+            if (out_info.sys_info.flag == -1)
             {
-                MessageBox.Show(info2.sys_info.msg, "提示");
+                MessageBox.Show(out_info.sys_info.msg, "提示");
             }
-            else if (info2.blk_info[0].Row >= 1)
+            else if (out_info.blk_info[0].Row >= 1)
             {
-                this.lt_mat_no.EFEnterText = info2.GetColVal(1, "mat_no").ToString().Trim();
-                this.lt_pono.EFEnterText = info2.GetColVal(1, "pono").ToString().Trim();
-                this.lt_heat_no.EFEnterText = info2.GetColVal(1, "heat_no").ToString().Trim();
-                this.lt_qty.EFEnterText = info2.GetColVal(1, "qty").ToString().Trim();
-                this.lt_mat_wt.EFEnterText = info2.GetColVal(1, "mat_theory_wt").ToString().Trim();
-                this.lt_mat_len.EFEnterText = info2.GetColVal(1, "mat_len").ToString().Trim();
-                this.lt_stock_no.EFEnterText = info2.GetColVal(1, "stock_no").ToString().Trim();
-                this.lt_stock_room_no.EFEnterText = info2.GetColVal(1, "stock_room_no").ToString().Trim();
+                this.lt_mat_no.EFEnterText = out_info.GetColVal(1, "mat_no").ToString().Trim();
+                this.lt_pono.EFEnterText = out_info.GetColVal(1, "pono").ToString().Trim();
+                this.lt_heat_no.EFEnterText = out_info.GetColVal(1, "heat_no").ToString().Trim();
+                this.lt_qty.EFEnterText = out_info.GetColVal(1, "qty").ToString().Trim();
+                this.lt_mat_wt.EFEnterText = out_info.GetColVal(1, "mat_theory_wt").ToString().Trim();
+                this.lt_mat_len.EFEnterText = out_info.GetColVal(1, "mat_len").ToString().Trim();
+                this.lt_stock_no.EFEnterText = out_info.GetColVal(1, "stock_no").ToString().Trim();
+                this.lt_stock_room_no.EFEnterText = out_info.GetColVal(1, "stock_room_no").ToString().Trim();
             }
         }
     }

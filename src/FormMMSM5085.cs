@@ -42,10 +42,10 @@ namespace MM
 
         private void b_wt_Click(object sender, EventArgs e)
         {
-            EIInfo info = new EIInfo();
-            string str = this.lt_heat_no.EFEnterText.Trim();
+            EIInfo in_info = new EIInfo();
+            string heat_no = this.lt_heat_no.EFEnterText.Trim();
             MessageBoxButtons buttons = MessageBoxButtons.YesNo;
-            if (MessageBox.Show("您确实要对炉号【" + str + "】进行" + mmSource.form_para3 + "吗？", "提示", buttons) == DialogResult.No)
+            if (MessageBox.Show("您确实要对炉号【" + heat_no + "】进行" + mmSource.form_para3 + "吗？", "提示", buttons) == DialogResult.No)
             {
                 return;
             }
@@ -54,43 +54,43 @@ namespace MM
             {
                 return;
             }
-            info.SetColName(1, "heat_no");
-            info.SetColVal(1, 1, str);
-            EIInfo info2 = EITuxedo.CallService("mmsm51_zd_zdjl", info);
-            if (info2.sys_info.flag == -1)
+            in_info.SetColName(1, "heat_no");
+            in_info.SetColVal(1, 1, heat_no);
+            EIInfo out_info = EITuxedo.CallService("mmsm51_zd_zdjl", in_info);
+            if (out_info.sys_info.flag == -1)
             {
-                MessageBox.Show(info2.sys_info.msg, "错误");
+                MessageBox.Show(out_info.sys_info.msg, "错误");
             }
             else
             {
-                MessageBox.Show(info2.sys_info.msg, "提示");
+                MessageBox.Show(out_info.sys_info.msg, "提示");
                 this.Dispose(true);
             }
         }
 
         private void efButton1_Click(object sender, EventArgs e)
         {
-            EIInfo info = new EIInfo();
+            EIInfo in_info = new EIInfo();
             this.lt_wt.Enabled = true;
-            info.SetColName(1, "mat_no");
-            info.SetColVal(1, "mat_no", this.efGrid2[1, "mat_no"].ToString().Trim());
-            EIInfo info2 = EITuxedo.CallService("mmsm_read_jl", info);
-            string colVal = info2.GetColVal(1, 1, "mat_act_wt");
-            string str2 = info2.GetColVal(1, 1, "jl_no");
-            string str3 = this.efGrid2[1, "mat_no"].ToString().Trim();
-            if (info2.sys_info.flag == -9)
+            in_info.SetColName(1, "mat_no");
+            in_info.SetColVal(1, "mat_no", this.efGrid2[1, "mat_no"].ToString().Trim());
+            EIInfo out_info = EITuxedo.CallService("mmsm_read_jl", in_info);
+            string mat_act_wt = out_info.GetColVal(1, 1, "mat_act_wt");
+            string jl_no = out_info.GetColVal(1, 1, "jl_no");
+            string mat_no = this.efGrid2[1, "mat_no"].ToString().Trim();
+            if (out_info.sys_info.flag == -9)
             {
-                MessageBox.Show("计量单[" + str2 + "]下【" + str3 + "】还没有计量，请稍候！", "提示", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk);
+                MessageBox.Show("计量单[" + jl_no + "]下【" + mat_no + "】还没有计量，请稍候！", "提示", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk);
             }
-            else if (colVal == "0")
+            else if (mat_act_wt == "0")
             {
-                MessageBox.Show("计量单[" + str2 + "]下【" + str3 + "】已经计量但是实重为0，请联系计量点确认！", "提示", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
+                MessageBox.Show("计量单[" + jl_no + "]下【" + mat_no + "】已经计量但是实重为0，请联系计量点确认！", "提示", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
             }
             else
             {
-                this.lt_wt.EFEnterText = colVal;
-                this.efGrid2.SetData(1, "mat_act_wt", colVal);
-                this.efGrid2.Sum(new object[] { "mat_act_wt", "qty" });
+                this.lt_wt.EFEnterText = mat_act_wt;
+                this.efGrid2.SetData(1, "mat_act_wt", mat_act_wt);
+                this.efGrid2.Sum("mat_act_wt", "qty");
                 this.efGrid2.AutoSizeCols();
                 this.lt_wt.Enabled = false;
                 this.b_wt.Enabled = true;
@@ -112,7 +112,7 @@ namespace MM
             this.query_mmsm51(this.lt_pono.EFEnterText.Trim(), this.lt_heat_no.EFEnterText.Trim());
             this.query_mmwrjl01(this.lt_heat_no.EFEnterText.Trim());
             this.query_pmop05(this.lt_heat_no.EFEnterText.Trim());
-            this.efGrid2.Sum(new object[] { "mat_act_wt", "qty" });
+            this.efGrid2.Sum("mat_act_wt", "qty");
             this.efGrid2.AutoSizeCols();
             int count = this.efGrid2.Rows.Count;
             this.lt_wt.EFEnterText = this.efGrid2[count - 1, "mat_act_wt"].ToString();
@@ -170,8 +170,8 @@ namespace MM
             this.efGroupBox1.Controls.Add(this.lt_heat_no);
             this.efGroupBox1.Location = new Point(12, 0);
             this.efGroupBox1.Name = "efGroupBox1";
-            this.efGroupBox1.Padding = new Padding(2, 0x16, 2, 2);
-            this.efGroupBox1.Size = new Size(0x362, 0x42);
+            this.efGroupBox1.Padding = new Padding(2, 22, 2, 2);
+            this.efGroupBox1.Size = new Size(866, 66);
             this.efGroupBox1.TabIndex = 0;
             this.efGroupBox1.TabStop = false;
             this.efGroupBox1.Text = "标题测试";
@@ -181,12 +181,12 @@ namespace MM
             this.lt_pono.EFEname = null;
             this.lt_pono.EFEnterText = "";
             this.lt_pono.EFLeaveExpression = ".*";
-            this.lt_pono.EFLen = 0x7fff;
+            this.lt_pono.EFLen = 32767;
             this.lt_pono.EFType = EF.ValueType.String;
             this.lt_pono.EFUpperCase = false;
-            this.lt_pono.Location = new Point(0xc1, 0x29);
+            this.lt_pono.Location = new Point(193, 41);
             this.lt_pono.Name = "lt_pono";
-            this.lt_pono.Size = new Size(0x86, 0x15);
+            this.lt_pono.Size = new Size(134, 21);
             this.lt_pono.TabIndex = 1;
             this.lt_heat_no.BackColor = Color.Transparent;
             this.lt_heat_no.EFArrange = EF.ArrangeMode.Vertical;
@@ -197,16 +197,16 @@ namespace MM
             this.lt_heat_no.EFLen = 11;
             this.lt_heat_no.EFType = EF.ValueType.String;
             this.lt_heat_no.EFUpperCase = false;
-            this.lt_heat_no.Location = new Point(0x26, 40);
+            this.lt_heat_no.Location = new Point(38, 40);
             this.lt_heat_no.Name = "lt_heat_no";
-            this.lt_heat_no.Size = new Size(0x7a, 0x15);
+            this.lt_heat_no.Size = new Size(122, 21);
             this.lt_heat_no.TabIndex = 0;
             this.lt_2.AutoSize = true;
             this.lt_2.BackColor = Color.Transparent;
             this.lt_2.ForeColor = Color.Green;
-            this.lt_2.Location = new Point(13, 0x51);
+            this.lt_2.Location = new Point(13, 81);
             this.lt_2.Name = "lt_2";
-            this.lt_2.Size = new Size(0x95, 12);
+            this.lt_2.Size = new Size(149, 12);
             this.lt_2.TabIndex = 8;
             this.lt_2.Text = "炉号【】对应的材料信息：";
             this.efGroupBox2.BackColor = SystemColors.Control;
@@ -221,23 +221,23 @@ namespace MM
             this.efGroupBox2.Controls.Add(this.efLabel1);
             this.efGroupBox2.Controls.Add(this.lt_wt);
             this.efGroupBox2.Controls.Add(this.lt_jh_add);
-            this.efGroupBox2.Location = new Point(12, 0x235);
+            this.efGroupBox2.Location = new Point(12, 565);
             this.efGroupBox2.Name = "efGroupBox2";
-            this.efGroupBox2.Padding = new Padding(2, 0x16, 2, 2);
-            this.efGroupBox2.Size = new Size(0x38c, 0x79);
+            this.efGroupBox2.Padding = new Padding(2, 22, 2, 2);
+            this.efGroupBox2.Size = new Size(908, 121);
             this.efGroupBox2.TabIndex = 9;
             this.efGroupBox2.TabStop = false;
             this.efGroupBox2.Text = "计量信息输入区域：";
-            this.efButton1.BackColor = Color.FromArgb(0, 0xae, 0xae, 0xae);
+            this.efButton1.BackColor = Color.FromArgb(0, 174, 174, 174);
             this.efButton1.DialogResult = DialogResult.None;
             this.efButton1.EnabledEx = false;
             this.efButton1.FnNo = 0;
             this.efButton1.Font = new Font("宋体", 13f, FontStyle.Bold, GraphicsUnit.Pixel);
             this.efButton1.Hint = "";
             this.efButton1.Image = (Image) resources.GetObject("efButton1.Image");
-            this.efButton1.Location = new Point(0x114, 80);
+            this.efButton1.Location = new Point(276, 80);
             this.efButton1.Name = "efButton1";
-            this.efButton1.Size = new Size(0x77, 0x18);
+            this.efButton1.Size = new Size(119, 24);
             this.efButton1.SizeMode = PictureBoxSizeMode.StretchImage;
             this.efButton1.TabIndex = 15;
             this.efButton1.TabStop = false;
@@ -246,17 +246,17 @@ namespace MM
             this.efLabel2.AutoSize = true;
             this.efLabel2.BackColor = Color.Transparent;
             this.efLabel2.ForeColor = Color.Red;
-            this.efLabel2.Location = new Point(0x29d, 0x39);
+            this.efLabel2.Location = new Point(669, 57);
             this.efLabel2.Name = "efLabel2";
-            this.efLabel2.Size = new Size(0x11, 12);
+            this.efLabel2.Size = new Size(17, 12);
             this.efLabel2.TabIndex = 14;
             this.efLabel2.Text = "MM";
             this.lt_4.AutoSize = true;
             this.lt_4.BackColor = Color.Transparent;
             this.lt_4.ForeColor = Color.Red;
-            this.lt_4.Location = new Point(0x17b, 30);
+            this.lt_4.Location = new Point(379, 30);
             this.lt_4.Name = "lt_4";
-            this.lt_4.Size = new Size(0x59, 12);
+            this.lt_4.Size = new Size(89, 12);
             this.lt_4.TabIndex = 13;
             this.lt_4.Text = "捆包长度要求：";
             this.lt_qty.BackColor = Color.Transparent;
@@ -268,9 +268,9 @@ namespace MM
             this.lt_qty.EFLen = 5;
             this.lt_qty.EFType = EF.ValueType.Digit;
             this.lt_qty.EFUpperCase = false;
-            this.lt_qty.Location = new Point(230, 0x15);
+            this.lt_qty.Location = new Point(230, 21);
             this.lt_qty.Name = "lt_qty";
-            this.lt_qty.Size = new Size(0x8f, 0x15);
+            this.lt_qty.Size = new Size(143, 21);
             this.lt_qty.TabIndex = 11;
             this.lt_mat_len.BackColor = Color.Transparent;
             this.lt_mat_len.EFArrange = EF.ArrangeMode.Vertical;
@@ -281,9 +281,9 @@ namespace MM
             this.lt_mat_len.EFLen = 9;
             this.lt_mat_len.EFType = EF.ValueType.Digit;
             this.lt_mat_len.EFUpperCase = false;
-            this.lt_mat_len.Location = new Point(0x1ee, 0x33);
+            this.lt_mat_len.Location = new Point(494, 51);
             this.lt_mat_len.Name = "lt_mat_len";
-            this.lt_mat_len.Size = new Size(0xa9, 0x15);
+            this.lt_mat_len.Size = new Size(169, 21);
             this.lt_mat_len.TabIndex = 10;
             this.lt_jh.BackColor = Color.Transparent;
             this.lt_jh.EFArrange = EF.ArrangeMode.Vertical;
@@ -294,26 +294,26 @@ namespace MM
             this.lt_jh.EFLen = 2;
             this.lt_jh.EFType = EF.ValueType.Digit;
             this.lt_jh.EFUpperCase = false;
-            this.lt_jh.Location = new Point(6, 0x15);
+            this.lt_jh.Location = new Point(6, 21);
             this.lt_jh.Name = "lt_jh";
-            this.lt_jh.Size = new Size(0xae, 0x15);
+            this.lt_jh.Size = new Size(174, 21);
             this.lt_jh.TabIndex = 8;
-            this.efButton2.BackColor = Color.FromArgb(0, 0xae, 0xae, 0xae);
+            this.efButton2.BackColor = Color.FromArgb(0, 174, 174, 174);
             this.efButton2.DialogResult = DialogResult.None;
             this.efButton2.EnabledEx = false;
             this.efButton2.FnNo = 0;
             this.efButton2.Font = new Font("宋体", 13f, FontStyle.Bold, GraphicsUnit.Pixel);
             this.efButton2.Hint = "";
             this.efButton2.Image = (Image) resources.GetObject("efButton2.Image");
-            this.efButton2.Location = new Point(0x30f, 80);
+            this.efButton2.Location = new Point(783, 80);
             this.efButton2.Name = "efButton2";
-            this.efButton2.Size = new Size(0x77, 0x23);
+            this.efButton2.Size = new Size(119, 35);
             this.efButton2.SizeMode = PictureBoxSizeMode.StretchImage;
             this.efButton2.TabIndex = 6;
             this.efButton2.TabStop = false;
             this.efButton2.Text = "返回";
             this.efButton2.Click += new EventHandler(this.efButton2_Click);
-            this.b_wt.BackColor = Color.FromArgb(0, 0xae, 0xae, 0xae);
+            this.b_wt.BackColor = Color.FromArgb(0, 174, 174, 174);
             this.b_wt.DialogResult = DialogResult.None;
             this.b_wt.Enabled = false;
             this.b_wt.EnabledEx = false;
@@ -321,9 +321,9 @@ namespace MM
             this.b_wt.Font = new Font("宋体", 13f, FontStyle.Bold, GraphicsUnit.Pixel);
             this.b_wt.Hint = "";
             this.b_wt.Image = (Image) resources.GetObject("b_wt.Image");
-            this.b_wt.Location = new Point(0x30f, 0x12);
+            this.b_wt.Location = new Point(783, 18);
             this.b_wt.Name = "b_wt";
-            this.b_wt.Size = new Size(0x75, 0x24);
+            this.b_wt.Size = new Size(117, 36);
             this.b_wt.SizeMode = PictureBoxSizeMode.StretchImage;
             this.b_wt.TabIndex = 5;
             this.b_wt.TabStop = false;
@@ -332,9 +332,9 @@ namespace MM
             this.efLabel1.AutoSize = true;
             this.efLabel1.BackColor = Color.Transparent;
             this.efLabel1.ForeColor = Color.Red;
-            this.efLabel1.Location = new Point(0x179, 0x39);
+            this.efLabel1.Location = new Point(377, 57);
             this.efLabel1.Name = "efLabel1";
-            this.efLabel1.Size = new Size(0x59, 12);
+            this.efLabel1.Size = new Size(89, 12);
             this.efLabel1.TabIndex = 4;
             this.efLabel1.Text = "（计量单位）吨";
             this.lt_wt.BackColor = Color.Transparent;
@@ -346,11 +346,11 @@ namespace MM
             this.lt_wt.EFLen = 13;
             this.lt_wt.EFType = EF.ValueType.Float;
             this.lt_wt.EFUpperCase = false;
-            this.lt_wt.Location = new Point(0xe7, 0x33);
+            this.lt_wt.Location = new Point(231, 51);
             this.lt_wt.Name = "lt_wt";
-            this.lt_wt.Size = new Size(0x8f, 0x15);
+            this.lt_wt.Size = new Size(143, 21);
             this.lt_wt.TabIndex = 2;
-            this.lt_jh_add.BackColor = Color.FromArgb(0, 0xae, 0xae, 0xae);
+            this.lt_jh_add.BackColor = Color.FromArgb(0, 174, 174, 174);
             this.lt_jh_add.DialogResult = DialogResult.None;
             this.lt_jh_add.EnabledEx = false;
             this.lt_jh_add.FnNo = 0;
@@ -359,23 +359,23 @@ namespace MM
             this.lt_jh_add.Image = (Image) resources.GetObject("lt_jh_add.Image");
             this.lt_jh_add.Location = new Point(5, 80);
             this.lt_jh_add.Name = "lt_jh_add";
-            this.lt_jh_add.Size = new Size(0x77, 0x18);
+            this.lt_jh_add.Size = new Size(119, 24);
             this.lt_jh_add.SizeMode = PictureBoxSizeMode.StretchImage;
             this.lt_jh_add.TabIndex = 9;
             this.lt_jh_add.TabStop = false;
             this.lt_jh_add.Text = "捆包新增";
             this.lt_jh_add.Visible = false;
             this.lt_jh_add.Click += new EventHandler(this.lt_jh_add_Click);
-            this.lt_jh_del.BackColor = Color.FromArgb(0, 0xae, 0xae, 0xae);
+            this.lt_jh_del.BackColor = Color.FromArgb(0, 174, 174, 174);
             this.lt_jh_del.DialogResult = DialogResult.None;
             this.lt_jh_del.EnabledEx = false;
             this.lt_jh_del.FnNo = 0;
             this.lt_jh_del.Font = new Font("宋体", 13f, FontStyle.Bold, GraphicsUnit.Pixel);
             this.lt_jh_del.Hint = "";
             this.lt_jh_del.Image = (Image) resources.GetObject("lt_jh_del.Image");
-            this.lt_jh_del.Location = new Point(0x319, 0x141);
+            this.lt_jh_del.Location = new Point(793, 321);
             this.lt_jh_del.Name = "lt_jh_del";
-            this.lt_jh_del.Size = new Size(0x77, 0x18);
+            this.lt_jh_del.Size = new Size(119, 24);
             this.lt_jh_del.SizeMode = PictureBoxSizeMode.StretchImage;
             this.lt_jh_del.TabIndex = 12;
             this.lt_jh_del.TabStop = false;
@@ -394,27 +394,27 @@ namespace MM
             this.efGrid1.EFRows = 2;
             this.efGrid1.EFUserCols = 2;
             this.efGrid1.EFUserRows = 1;
-            this.efGrid1.Location = new Point(12, 0x15f);
+            this.efGrid1.Location = new Point(12, 351);
             this.efGrid1.Name = "efGrid1";
             this.efGrid1.Rows.Count = 2;
-            this.efGrid1.Rows.DefaultSize = 0x12;
+            this.efGrid1.Rows.DefaultSize = 18;
             this.efGrid1.ShowCursor = true;
-            this.efGrid1.Size = new Size(900, 0xd0);
+            this.efGrid1.Size = new Size(900, 208);
             this.efGrid1.TabIndex = 10;
             this.lt_3.AutoSize = true;
             this.lt_3.BackColor = Color.Transparent;
             this.lt_3.ForeColor = Color.Blue;
-            this.lt_3.Location = new Point(0x10, 0x149);
+            this.lt_3.Location = new Point(16, 329);
             this.lt_3.Name = "lt_3";
-            this.lt_3.Size = new Size(0x95, 12);
+            this.lt_3.Size = new Size(149, 12);
             this.lt_3.TabIndex = 11;
             this.lt_3.Text = "炉号【】对应的捆包信息：";
             this.lt_msg.AutoSize = true;
             this.lt_msg.BackColor = Color.Transparent;
             this.lt_msg.ForeColor = Color.Green;
-            this.lt_msg.Location = new Point(10, 0x2bb);
+            this.lt_msg.Location = new Point(10, 699);
             this.lt_msg.Name = "lt_msg";
-            this.lt_msg.Size = new Size(0x29, 12);
+            this.lt_msg.Size = new Size(41, 12);
             this.lt_msg.TabIndex = 15;
             this.lt_msg.Text = "注释：";
             this.efGrid2.ColumnInfo = resources.GetString("efGrid2.ColumnInfo");
@@ -425,18 +425,18 @@ namespace MM
             this.efGrid2.EFAllowMenuNew = true;
             this.efGrid2.EFAllowMenuSaveAs = true;
             this.efGrid2.EFChoiceCount = 0;
-            this.efGrid2.EFCols = 0x87;
+            this.efGrid2.EFCols = 135;
             this.efGrid2.EFRows = 2;
-            this.efGrid2.EFUserCols = 0x86;
+            this.efGrid2.EFUserCols = 134;
             this.efGrid2.EFUserRows = 1;
-            this.efGrid2.Location = new Point(12, 0x67);
+            this.efGrid2.Location = new Point(12, 103);
             this.efGrid2.Name = "efGrid2";
             this.efGrid2.Rows.Count = 2;
-            this.efGrid2.Rows.DefaultSize = 0x12;
+            this.efGrid2.Rows.DefaultSize = 18;
             this.efGrid2.ShowCursor = true;
-            this.efGrid2.Size = new Size(0x391, 0xc9);
-            this.efGrid2.TabIndex = 0x10;
-            base.ClientSize = new Size(0x3a4, 748);
+            this.efGrid2.Size = new Size(913, 201);
+            this.efGrid2.TabIndex = 16;
+            base.ClientSize = new Size(932, 748);
             base.Controls.Add(this.efGrid2);
             base.Controls.Add(this.lt_msg);
             base.Controls.Add(this.lt_3);
@@ -481,58 +481,54 @@ namespace MM
 
         private void lt_jh_add_Click(object sender, EventArgs e)
         {
-            EIInfo info = new EIInfo();
-            string str = "";
-            str = this.lt_heat_no.EFEnterText.Trim();
-            string newValue = str.Trim().Substring(0, 1) + "0";
-            bool flag = mmSource.chk_zero(this.lt_jh, "捆包件号", "1");
-            if (!flag)
+            EIInfo in_info = new EIInfo();
+            string heat_no = "";
+            heat_no = this.lt_heat_no.EFEnterText.Trim();
+            string mat_from = heat_no.Trim().Substring(0, 1) + "0";
+            if (!mmSource.chk_zero(this.lt_jh, "捆包件号", "1"))
             {
                 return;
             }
-            flag = mmSource.chk_zero(this.lt_wt, "捆包重量", "1");
-            if (!flag)
+            if (!mmSource.chk_zero(this.lt_wt, "捆包重量", "1"))
             {
                 return;
             }
-            flag = mmSource.chk_zero(this.lt_qty, "捆包支数", "1");
-            if (!flag)
+            if (!mmSource.chk_zero(this.lt_qty, "捆包支数", "1"))
             {
                 return;
             }
-            flag = mmSource.chk_zero(this.lt_mat_len, "材料长度", "1");
-            if (!flag)
+            if (!mmSource.chk_zero(this.lt_mat_len, "材料长度", "1"))
             {
                 return;
             }
-            double num = double.Parse(this.lt_wt.EFEnterText.Trim());
-            long num2 = int.Parse(this.lt_qty.EFEnterText.Trim());
-            long num3 = int.Parse(this.lt_mat_len.EFEnterText.Trim());
-            int num4 = int.Parse(this.lt_jh.EFEnterText.Trim());
+            double wt = double.Parse(this.lt_wt.EFEnterText.Trim());
+            long qty = int.Parse(this.lt_qty.EFEnterText.Trim());
+            long mat_len = int.Parse(this.lt_mat_len.EFEnterText.Trim());
+            int jh = int.Parse(this.lt_jh.EFEnterText.Trim());
             MessageBoxButtons buttons = MessageBoxButtons.YesNo;
-            if (MessageBox.Show("您确实要对炉号［" + str + "］进行［捆包新增］吗？", "提示", buttons) != DialogResult.No)
+            if (MessageBox.Show("您确实要对炉号［" + heat_no + "］进行［捆包新增］吗？", "提示", buttons) != DialogResult.No)
             {
-                info.SetColName(1, "heat_no");
-                info.SetColVal(1, 1, str);
-                info.SetColName(2, "jh");
-                info.SetColVal(1, 2, num4);
-                info.SetColName(3, "wt");
-                info.SetColVal(1, 3, num);
-                info.SetColName(4, "mat_len");
-                info.SetColVal(1, 4, num3);
-                info.SetColName(5, "qty");
-                info.SetColVal(1, 5, num2);
-                info.SetColName(6, "mat_from");
-                info.SetColVal(1, 6, newValue);
-                EIInfo info2 = EITuxedo.CallService("mmsmjl01_ins", info);
-                if (info2.sys_info.flag == -1)
+                in_info.SetColName(1, "heat_no");
+                in_info.SetColVal(1, 1, heat_no);
+                in_info.SetColName(2, "jh");
+                in_info.SetColVal(1, 2, jh);
+                in_info.SetColName(3, "wt");
+                in_info.SetColVal(1, 3, wt);
+                in_info.SetColName(4, "mat_len");
+                in_info.SetColVal(1, 4, mat_len);
+                in_info.SetColName(5, "qty");
+                in_info.SetColVal(1, 5, qty);
+                in_info.SetColName(6, "mat_from");
+                in_info.SetColVal(1, 6, mat_from);
+                EIInfo out_info = EITuxedo.CallService("mmsmjl01_ins", in_info);
+                if (out_info.sys_info.flag == -1)
                 {
-                    MessageBox.Show(info2.sys_info.msg, "错误");
+                    MessageBox.Show(out_info.sys_info.msg, "错误");
                 }
                 else
                 {
-                    MessageBox.Show(info2.sys_info.msg, "提示");
-                    this.lt_msg.Text = info2.sys_info.msg;
+                    MessageBox.Show(out_info.sys_info.msg, "提示");
+                    this.lt_msg.Text = out_info.sys_info.msg;
                     this.query_mmwrjl01(this.lt_heat_no.EFEnterText.Trim());
                 }
             }
@@ -541,55 +537,51 @@ namespace MM
         private void lt_jh_add_next()
         {
             this.jl_next_ok = false;
-            EIInfo info = new EIInfo();
-            double num2 = 0.0;
-            long num3 = 0L;
-            long num4 = 0L;
-            string str = "";
-            int num5 = 0;
-            string newValue = "";
-            str = this.lt_heat_no.EFEnterText.Trim();
-            newValue = str.Trim().Substring(0, 1) + "0";
-            bool flag = mmSource.chk_zero(this.lt_jh, "捆包件号", "1");
-            if (!flag)
+            EIInfo in_info = new EIInfo();
+            double wt = 0.0;
+            long mat_len = 0L;
+            long qty = 0L;
+            string heat_no = "";
+            int jh = 0;
+            string mat_from = "";
+            heat_no = this.lt_heat_no.EFEnterText.Trim();
+            mat_from = heat_no.Trim().Substring(0, 1) + "0";
+            if (!mmSource.chk_zero(this.lt_jh, "捆包件号", "1"))
             {
                 return;
             }
-            flag = mmSource.chk_zero(this.lt_wt, "捆包重量", "1");
-            if (!flag)
+            if (!mmSource.chk_zero(this.lt_wt, "捆包重量", "1"))
             {
                 return;
             }
-            flag = mmSource.chk_zero(this.lt_qty, "捆包支数", "1");
-            if (!flag)
+            if (!mmSource.chk_zero(this.lt_qty, "捆包支数", "1"))
             {
                 return;
             }
-            flag = mmSource.chk_zero(this.lt_mat_len, "材料长度", "1");
-            if (!flag)
+            if (!mmSource.chk_zero(this.lt_mat_len, "材料长度", "1"))
             {
                 return;
             }
-            num2 = double.Parse(this.lt_wt.EFEnterText.Trim());
-            num4 = int.Parse(this.lt_qty.EFEnterText.Trim());
-            num3 = int.Parse(this.lt_mat_len.EFEnterText.Trim());
-            num5 = int.Parse(this.lt_jh.EFEnterText.Trim());
-            info.SetColName(1, "heat_no");
-            info.SetColVal(1, 1, str);
-            info.SetColName(2, "jh");
-            info.SetColVal(1, 2, num5);
-            info.SetColName(3, "wt");
-            info.SetColVal(1, 3, num2);
-            info.SetColName(4, "mat_len");
-            info.SetColVal(1, 4, num3);
-            info.SetColName(5, "qty");
-            info.SetColVal(1, 5, num4);
-            info.SetColName(6, "mat_from");
-            info.SetColVal(1, 6, newValue);
-            EIInfo info2 = EITuxedo.CallService("mmsmjl02_ins", info);
-            if (info2.sys_info.flag == -1)
+            wt = double.Parse(this.lt_wt.EFEnterText.Trim());
+            qty = int.Parse(this.lt_qty.EFEnterText.Trim());
+            mat_len = int.Parse(this.lt_mat_len.EFEnterText.Trim());
+            jh = int.Parse(this.lt_jh.EFEnterText.Trim());
+            in_info.SetColName(1, "heat_no");
+            in_info.SetColVal(1, 1, heat_no);
+            in_info.SetColName(2, "jh");
+            in_info.SetColVal(1, 2, jh);
+            in_info.SetColName(3, "wt");
+            in_info.SetColVal(1, 3, wt);
+            in_info.SetColName(4, "mat_len");
+            in_info.SetColVal(1, 4, mat_len);
+            in_info.SetColName(5, "qty");
+            in_info.SetColVal(1, 5, qty);
+            in_info.SetColName(6, "mat_from");
+            in_info.SetColVal(1, 6, mat_from);
+            EIInfo out_info = EITuxedo.CallService("mmsmjl02_ins", in_info);
+            if (out_info.sys_info.flag == -1)
             {
-                MessageBox.Show(info2.sys_info.msg, "错误");
+                MessageBox.Show(out_info.sys_info.msg, "错误");
             }
             else
             {
@@ -600,9 +592,8 @@ namespace MM
 
         private void lt_jh_del_Click(object sender, EventArgs e)
         {
-            EIInfo info = new EIInfo();
-            int num = 0;
-            int num2 = 0;
+            EIInfo in_info = new EIInfo();
+            int sel_count = 0;
             for (int i = 1; i <= this.efGrid1.EFUserRows; i++)
             {
                 if (this.efGrid1[i, "check_option"] == null)
@@ -611,10 +602,10 @@ namespace MM
                 }
                 if ((bool) this.efGrid1[i, "check_option"])
                 {
-                    num2++;
+                    sel_count++;
                 }
             }
-            if (num2 < 1)
+            if (sel_count < 1)
             {
                 MessageBox.Show("请选择列表中的信息，进行[删除]操作！", "提示");
             }
@@ -623,15 +614,15 @@ namespace MM
                 MessageBoxButtons buttons = MessageBoxButtons.YesNo;
                 if (MessageBox.Show("您确实要[删除记录]吗？", "提示", buttons) != DialogResult.No)
                 {
-                    info.SetBlockVal(this.efGrid1);
-                    EIInfo info2 = EITuxedo.CallService("mmsmjl01_del", info);
-                    if (info2.sys_info.flag == -1)
+                    in_info.SetBlockVal(this.efGrid1);
+                    EIInfo out_info = EITuxedo.CallService("mmsmjl01_del", in_info);
+                    if (out_info.sys_info.flag == -1)
                     {
-                        MessageBox.Show(info2.sys_info.msg, "错误");
+                        MessageBox.Show(out_info.sys_info.msg, "错误");
                     }
                     else
                     {
-                        MessageBox.Show(info2.sys_info.msg, "提示");
+                        MessageBox.Show(out_info.sys_info.msg, "提示");
                         this.query_mmwrjl01(this.lt_heat_no.EFEnterText.Trim());
                     }
                 }
@@ -640,21 +631,21 @@ namespace MM
 
         private void query_mmsm51(string pono, string heat_no)
         {
-            EIInfo info = new EIInfo();
-            info.SetColName(1, "pono");
-            info.SetColVal(1, 1, pono);
-            info.SetColName(2, "heat_no");
-            info.SetColVal(1, 2, heat_no);
-            info.SetColName(3, "factory_flag");
-            info.SetColVal(1, 3, " ");
+            EIInfo in_info = new EIInfo();
+            in_info.SetColName(1, "pono");
+            in_info.SetColVal(1, 1, pono);
+            in_info.SetColName(2, "heat_no");
+            in_info.SetColVal(1, 2, heat_no);
+            in_info.SetColName(3, "factory_flag");
+            in_info.SetColVal(1, 3, " ");
             this.lt_2.Text = "炉号【" + heat_no + "】对应的材料信息：";
-            EIInfo info2 = EITuxedo.CallService("mmsm51_inq2", info);
-            info2.GetBlockVal(this.efGrid2);
-            if (info2.sys_info.flag == -1)
+            EIInfo out_info = EITuxedo.CallService("mmsm51_inq2", in_info);
+            out_info.GetBlockVal(this.efGrid2);
+            if (out_info.sys_info.flag == -1)
             {
-                MessageBox.Show(info2.sys_info.msg, "提示");
+                MessageBox.Show(out_info.sys_info.msg, "提示");
             }
-            else if (info2.blk_info[0].Row >= 1)
+            else if (out_info.blk_info[0].Row >= 1)
             {
                 this.efGrid2.Cols["check_option"].Visible = false;
                 this.efGrid2.Cols["rec_creator"].Visible = false;
@@ -683,17 +674,17 @@ namespace MM
 
         private void query_mmsm53(string heat_no)
         {
-            EIInfo info = new EIInfo();
-            info.SetColName(1, "heat_no");
-            info.SetColVal(1, 1, heat_no);
+            EIInfo in_info = new EIInfo();
+            in_info.SetColName(1, "heat_no");
+            in_info.SetColVal(1, 1, heat_no);
             this.lt_3.Text = "炉号【" + heat_no + "】对应的捆包信息：";
-            EIInfo info2 = EITuxedo.CallService("mmsm53_inq", info);
-            info2.GetBlockVal(this.efGrid1, true);
-            if (info2.sys_info.flag == -1)
+            EIInfo out_info = EITuxedo.CallService("mmsm53_inq", in_info);
+            out_info.GetBlockVal(this.efGrid1, true);
+            if (out_info.sys_info.flag == -1)
             {
-                MessageBox.Show(info2.sys_info.msg, "提示");
+                MessageBox.Show(out_info.sys_info.msg, "提示");
             }
-            else if (info2.blk_info[0].Row >= 1)
+            else if (out_info.blk_info[0].Row >= 1)
             {
                 this.efGrid1.Cols["rec_creator"].Visible = false;
                 this.efGrid1.Cols["rec_create_time"].Visible = false;
@@ -707,21 +698,21 @@ namespace MM
 
         private void query_mmwrjl01(string heat_no)
         {
-            EIInfo info = new EIInfo();
-            string str = "";
-            str = heat_no.Trim().Substring(0, 1);
-            info.SetColName(1, "heat_no");
-            info.SetColVal(1, 1, heat_no);
-            info.SetColName(2, "mat_from");
-            info.SetColVal(1, 2, str);
+            EIInfo in_info = new EIInfo();
+            string mat_from = "";
+            mat_from = heat_no.Trim().Substring(0, 1);
+            in_info.SetColName(1, "heat_no");
+            in_info.SetColVal(1, 1, heat_no);
+            in_info.SetColName(2, "mat_from");
+            in_info.SetColVal(1, 2, mat_from);
             this.lt_3.Text = "炉号【" + heat_no + "】对应的捆包信息：";
-            EIInfo info2 = EITuxedo.CallService("mmsmjl01_inq", info);
-            info2.GetBlockVal(this.efGrid1, true);
-            if (info2.sys_info.flag == -1)
+            EIInfo out_info = EITuxedo.CallService("mmsmjl01_inq", in_info);
+            out_info.GetBlockVal(this.efGrid1, true);
+            if (out_info.sys_info.flag == -1)
             {
-                MessageBox.Show(info2.sys_info.msg, "提示");
+                MessageBox.Show(out_info.sys_info.msg, "提示");
             }
-            else if (info2.blk_info[0].Row >= 1)
+            else if (out_info.blk_info[0].Row >= 1)
             {
                 this.efGrid1.Cols["mat_from"].DataMap = mmSource.ym03();
                 this.efGrid1.AutoSizeCols();
@@ -731,14 +722,14 @@ namespace MM
 
         private void query_pmop05(string heat_no)
         {
-            EIInfo info = new EIInfo();
-            string str = "";
-            str = heat_no.Trim().Substring(0, 1);
-            info.SetColName(1, "heat_no");
-            info.SetColVal(1, 1, heat_no);
+            EIInfo in_info = new EIInfo();
+            string mat_from = "";
+            mat_from = heat_no.Trim().Substring(0, 1);
+            in_info.SetColName(1, "heat_no");
+            in_info.SetColVal(1, 1, heat_no);
             this.lt_4.Text = "炉号【" + heat_no + "】对应的捆包长度范围：";
-            EIInfo info2 = EITuxedo.CallService("mm_pmop05_inq", info);
-            this.lt_4.Text = info2.sys_info.msg;
+            EIInfo out_info = EITuxedo.CallService("mm_pmop05_inq", in_info);
+            this.lt_4.Text = out_info.sys_info.msg;
         }
     }
 }

@@ -186,27 +186,16 @@ namespace MM
 			inInfo.SetColName(1, "consume_flag");
 			inInfo.SetColVal(1, 1, "999");
 			outInfo = EITuxedo.CallService("mm_acaicd_inq2", inInfo);
-			bool flag = outInfo.sys_info.flag >= 0;
-			if (flag)
+			if (outInfo.sys_info.flag >= 0)
 			{
-				EIInfo choiceInfo = outInfo;
-				Rectangle dropDownRect = EFFunction.EFGetRectangle(this.lt_consume_name);
-				int dropDownGridW = 10;
-				object[] dropDownHead = new object[]
-				{
-					"code_desc",
-					"unit"
-				};
-				choice = choiceInfo.GetDropDownChoice(dropDownRect, dropDownGridW, dropDownHead);
-				flag = choice == -1;
-				if (flag)
+				choice = outInfo.GetDropDownChoice(EFFunction.EFGetRectangle(this.lt_consume_name), 10, "code_desc", "unit");
+				if (choice == -1)
 				{
 					return;
 				}
 				this.lt_consume_name.Text = outInfo.GetColVal(choice, "code_desc");
 				this.lt_consume_unit.EFEnterText = outInfo.GetColVal(choice, "unit");
-				flag = (this.lt_consume_name.Text == "冶炼电耗");
-				if (flag)
+				if (this.lt_consume_name.Text == "冶炼电耗")
 				{
 					this.lt_start_reading.Visible = true;
 					this.lt_end_reading.Visible = true;
@@ -233,20 +222,10 @@ namespace MM
 			inInfo.SetColName(1, "code_class");
 			inInfo.SetColVal(1, "code_class", "MM53");
 			outInfo = EITuxedo.CallService("mmep02_inq", inInfo);
-			bool flag = outInfo.sys_info.flag >= 0;
-			if (flag)
+			if (outInfo.sys_info.flag >= 0)
 			{
-				EIInfo choiceInfo = outInfo;
-				Rectangle dropDownRect = EFFunction.EFGetRectangle(this.cbo_ladle_no2);
-				int dropDownGridW = 10;
-				object[] dropDownHead = new object[]
-				{
-					"code",
-					"code_desc_1_content"
-				};
-				choice = choiceInfo.GetDropDownChoice(dropDownRect, dropDownGridW, dropDownHead);
-				flag = choice == -1;
-				if (flag)
+				choice = outInfo.GetDropDownChoice(EFFunction.EFGetRectangle(this.cbo_ladle_no2), 10, "code", "code_desc_1_content");
+				if (choice == -1)
 				{
 					return;
 				}
@@ -266,20 +245,10 @@ namespace MM
 			inInfo.SetColName(1, "code_class");
 			inInfo.SetColVal(1, "code_class", "MM53");
 			outInfo = EITuxedo.CallService("mmep02_inq", inInfo);
-			bool flag = outInfo.sys_info.flag >= 0;
-			if (flag)
+			if (outInfo.sys_info.flag >= 0)
 			{
-				EIInfo choiceInfo = outInfo;
-				Rectangle dropDownRect = EFFunction.EFGetRectangle(this.cbo_ladle_no);
-				int dropDownGridW = 10;
-				object[] dropDownHead = new object[]
-				{
-					"code",
-					"code_desc_1_content"
-				};
-				choice = choiceInfo.GetDropDownChoice(dropDownRect, dropDownGridW, dropDownHead);
-				flag = choice == -1;
-				if (flag)
+				choice = outInfo.GetDropDownChoice(EFFunction.EFGetRectangle(this.cbo_ladle_no), 10, "code", "code_desc_1_content");
+				if (choice == -1)
 				{
 					return;
 				}
@@ -308,26 +277,22 @@ namespace MM
 			inInfo.SetColVal(1, 3, "sm72");
 			MessageBoxButtons buttons = MessageBoxButtons.YesNo;
 			DialogResult dialogResult = MessageBox.Show("您确实要对PONO［" + this.lt_pono.EFEnterText.Trim() + "］进行［实绩确认］吗？", "提示", buttons);
-			bool flag = dialogResult == DialogResult.No;
-			if (flag)
+			if (dialogResult == DialogResult.No)
 			{
 				return;
 			}
 			outInfo = EITuxedo.CallService("mmsm7x_chk", inInfo);
-			flag = (outInfo.sys_info.flag != -1);
-			if (!flag)
+			if (outInfo.sys_info.flag == -1)
 			{
 				dialogResult = MessageBox.Show(outInfo.sys_info.msg + "\n是否继续进行【实绩确认】操作？", "提示", buttons);
-				flag = (dialogResult == DialogResult.No);
-				if (flag)
+				if (dialogResult == DialogResult.No)
 				{
 					return;
 				}
 			}
 			outInfo = EITuxedo.CallService("mmsm72_cmt", inInfo);
 			base.EFMsgInfo = outInfo.sys_info.msg;
-			flag = (outInfo.sys_info.flag != -1);
-			if (!flag)
+			if (outInfo.sys_info.flag == -1)
 			{
 				MessageBox.Show(outInfo.sys_info.msg, "提示");
 			}
@@ -466,12 +431,12 @@ namespace MM
 			{
 				EF_Args.common_parameter_1 = "R";
 				EF_Args.common_parameter_2 = "L1";
-				base.EFShowDialogForm("PSSMS16L1", new object[0]);
+				base.EFShowDialogForm("PSSMS16L1");
 				return;
 			}
 			EF_Args.common_parameter_1 = "R";
 			EF_Args.common_parameter_2 = "V";
-			base.EFShowDialogForm("PSSMS16V", new object[0]);
+			base.EFShowDialogForm("PSSMS16V");
 		}
 
 		private void FormMMSM5002_EF_DO_F8(object sender, EF_Args e)
@@ -480,12 +445,12 @@ namespace MM
 			{
 				EF_Args.common_parameter_1 = "R";
 				EF_Args.common_parameter_2 = "L2";
-				base.EFShowDialogForm("PSSMS16L2", new object[0]);
+				base.EFShowDialogForm("PSSMS16L2");
 				return;
 			}
 			EF_Args.common_parameter_1 = "R";
 			EF_Args.common_parameter_2 = "V1";
-			base.EFShowDialogForm("PSSMS16V1", new object[0]);
+			base.EFShowDialogForm("PSSMS16V1");
 		}
 
 		private void FormMMSM5002_EF_DO_F9(object sender, EF_Args e)
@@ -494,12 +459,12 @@ namespace MM
 			{
 				EF_Args.common_parameter_1 = "R";
 				EF_Args.common_parameter_2 = "L3";
-				base.EFShowDialogForm("PSSMS16L3", new object[0]);
+				base.EFShowDialogForm("PSSMS16L3");
 				return;
 			}
 			EF_Args.common_parameter_1 = "R";
 			EF_Args.common_parameter_2 = "V2";
-			base.EFShowDialogForm("PSSMS16V2", new object[0]);
+			base.EFShowDialogForm("PSSMS16V2");
 		}
 
 		private void chb_1_CheckedChanged(object sender, EventArgs e)

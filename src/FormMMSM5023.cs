@@ -57,8 +57,7 @@ namespace MM
             string rq_cjrq2 = "99001231";
             string rq_mat_no = "";
             string rq_mat_status = "";
-            bool flag = !efCheckBox1.Checked;
-            if (!flag)
+            if (efCheckBox1.Checked)
             {
                 rq_cjrq = lt_date.Value.ToString("yyyyMMdd");
                 rq_cjrq2 = lt_date2.Value.ToString("yyyyMMdd");
@@ -89,15 +88,13 @@ namespace MM
             efGrid1.Subtotal(C1.Win.C1FlexGrid.AggregateEnum.Clear);
             rs_tbp = EITuxedo.CallService("mmsm51_xm_inq", rq_tbp);
             rs_tbp.GetBlockVal(efGrid1);
-            flag = !(rs_tbp.sys_info.flag == -1);
-            if (!flag)
+            if (rs_tbp.sys_info.flag == -1)
             {
                 MessageBox.Show(rs_tbp.sys_info.msg, "提示");
             }
             else
             {
-                flag = (rs_tbp.blk_info[0].Row < 1);
-                if (!flag)
+                if (rs_tbp.blk_info[0].Row >= 1)
                 {
                     efGrid1.Cols["check_option"].Visible = false;
                     efGrid1.Cols["rec_creator"].Visible = false;
@@ -145,15 +142,13 @@ namespace MM
 
             rs_tbp = EITuxedo.CallService("mmsm51_inq6", rq_tbp);
 
-            bool flag = !(rs_tbp.sys_info.flag == -1);
-            if (!flag)
+            if (rs_tbp.sys_info.flag == -1)
             {
                 MessageBox.Show(rs_tbp.sys_info.msg, "提示");
             }
             else
             {
-                flag = (rs_tbp.blk_info[0].Row < 1);
-                if (!flag)
+                if (rs_tbp.blk_info[0].Row >= 1)
                 {
                     lt_mat_no.EFEnterText = rs_tbp.GetColVal(1, "mat_no").ToString().Trim();
                     lt_pono.EFEnterText = rs_tbp.GetColVal(1, "pono").ToString().Trim();
@@ -207,16 +202,14 @@ namespace MM
             tbp.SetColVal(1, "code_class", "MM08");
             rs_tbp = EITuxedo.CallService("mmep02_inq", tbp);
 
-            bool flag = rs_tbp.sys_info.flag >= 0;
-            if (!flag)
+            if (rs_tbp.sys_info.flag < 0)
             {
                 MessageBox.Show(rs_tbp.sys_info.msg.ToString(), "代码查询出错");
             }
             else
             {
                 row_result = rs_tbp.GetDropDownChoice(EFFunction.EFGetRectangle(this.cbo_mat_status), 10,"code", "code_desc_1_content");//create dropdown
-                flag = (row_result == -1);
-                if (!flag)
+                if (row_result != -1)
                 {
                     cbo_mat_status.Text = rs_tbp.GetColVal(row_result, "code");
                 }
@@ -268,50 +261,33 @@ namespace MM
             }
             else
             {
-                bool flag = mmSource.chk_zero(lt_good_tube_num, "合格支数", "0");
-                if (!flag) return;
-                flag = mmSource.chk_zero(lt_good_wt, "合格重量", "0");
-                if (!flag) return;
-                flag = mmSource.chk_zero(lt_good_len, "合格长度", "0");
-                if (!flag) return;
-                flag = mmSource.chk_zero(lt_abn_num, "不合格支数", "0");
-                if (!flag) return;
-                flag = mmSource.chk_zero(lt_abn_wt, "不合格重量", "0");
-                if (!flag) return;
-                flag = mmSource.chk_zero(lt_abn_len, "不合格长度", "0");
-                if (!flag) return;
-                flag = mmSource.chk_zero(lt_scrap_num, "报废支数", "0");
-                if (!flag) return;
-                flag = mmSource.chk_zero(lt_scrap_wt, "报废重量", "0");
-                if (!flag) return;
+                if (!mmSource.chk_zero(lt_good_tube_num, "合格支数", "0")) return;
+                if (!mmSource.chk_zero(lt_good_wt, "合格重量", "0")) return;
+                if (!mmSource.chk_zero(lt_good_len, "合格长度", "0")) return;
+                if (!mmSource.chk_zero(lt_abn_num, "不合格支数", "0")) return;
+                if (!mmSource.chk_zero(lt_abn_wt, "不合格重量", "0")) return;
+                if (!mmSource.chk_zero(lt_abn_len, "不合格长度", "0")) return;
+                if (!mmSource.chk_zero(lt_scrap_num, "报废支数", "0")) return;
+                if (!mmSource.chk_zero(lt_scrap_wt, "报废重量", "0")) return;
 
-                flag = !(double.Parse(lt_good_tube_num.EFEnterText.Trim()) > 0);
-                if (!flag)
+                if (double.Parse(lt_good_tube_num.EFEnterText.Trim()) > 0)
                 {
-                    flag = mmSource.chk_zero(lt_good_wt, "合格重量", "1");
-                    if (!flag) return;
-                    flag = mmSource.chk_zero(lt_good_len, "合格长度", "1");
-                    if (!flag) return;
+                    if (!mmSource.chk_zero(lt_good_wt, "合格重量", "1")) return;
+                    if (!mmSource.chk_zero(lt_good_len, "合格长度", "1")) return;
                 }
 
-                flag = !(double.Parse(lt_abn_num.EFEnterText.Trim()) > 0);
-                if (!flag)
+                if (double.Parse(lt_abn_num.EFEnterText.Trim()) > 0)
                 {
-                    flag = mmSource.chk_zero(lt_abn_wt, "不合格重量", "1");
-                    if (!flag) return;
-                    flag = mmSource.chk_zero(lt_abn_len, "不合格长度", "1");
-                    if (!flag) return;
+                    if (!mmSource.chk_zero(lt_abn_wt, "不合格重量", "1")) return;
+                    if (!mmSource.chk_zero(lt_abn_len, "不合格长度", "1")) return;
                 }
 
-                flag = !(double.Parse(lt_scrap_num.EFEnterText.Trim()) > 0);
-                if (!flag)
+                if (double.Parse(lt_scrap_num.EFEnterText.Trim()) > 0)
                 {
-                    flag = mmSource.chk_zero(lt_scrap_wt, "报废重量", "1");
-                    if (!flag) return;
+                    if (!mmSource.chk_zero(lt_scrap_wt, "报废重量", "1")) return;
                 }
 
-                flag = !(double.Parse(lt_scrap_num.EFEnterText.Trim()) == 0 && double.Parse(lt_good_tube_num.EFEnterText.Trim()) == 0);
-                if (!flag)
+                if (double.Parse(lt_scrap_num.EFEnterText.Trim()) == 0 && double.Parse(lt_good_tube_num.EFEnterText.Trim()) == 0)
                 {
                     MessageBox.Show("不允许【合格支数】,【报废支数】都为零的情况,请重新输入，当前操作失败！", "提示");
                     lt_good_tube_num.Focus();
@@ -367,8 +343,7 @@ namespace MM
 
                     rs_tbp = EITuxedo.CallService("mmsm51_xm", rq_tbp);
                     this.EFMsgInfo = rs_tbp.sys_info.msg;
-                    flag = !(rs_tbp.sys_info.flag == -1);
-                    if (!flag)
+                    if (rs_tbp.sys_info.flag == -1)
                     {
                         MessageBox.Show(rs_tbp.sys_info.msg, "提示");
                     }
@@ -394,16 +369,14 @@ namespace MM
             tbp.SetColVal(1, "code_class", "MM09");
             rs_tbp = EITuxedo.CallService("mmep02_inq", tbp);
 
-            bool flag = rs_tbp.sys_info.flag >= 0;
-            if (!flag)
+            if (rs_tbp.sys_info.flag < 0)
             {
                 MessageBox.Show(rs_tbp.sys_info.msg.ToString(), "代码查询出错");
             }
             else
             {
                 row_result = rs_tbp.GetDropDownChoice(EFFunction.EFGetRectangle(this.cbo_surface_decide_code), 10, "code", "code_desc_1_content");//create dropdown
-                flag = (row_result == -1);
-                if (!flag)
+                if (row_result != -1)
                 {
                     cbo_surface_decide_code.Text = rs_tbp.GetColVal(row_result, "code");
                 }

@@ -354,7 +354,7 @@ namespace MM
             string ls_ladle_no = "";
             string ls_ladle_arrive_time = "";
             string ls_ladle_hang_t = "";
-            double ls_ar_sum_comsume = 0.0;
+            double ld_ar_sum_comsume = 0.0;
             double ld_ar_blow_time = 0.0;
             string ls_remark = "";
 
@@ -368,7 +368,7 @@ namespace MM
             ls_ladle_no = cbo_ladle_no2.Text.ToString().Trim();
             ls_ladle_arrive_time = lt_ladle_arrive_time.Value.ToString("yyyyMMddHHmmss");
             ls_ladle_hang_t = lt_ladle_hang_t.Value.ToString("yyyyMMddHHmmss");
-            ls_ar_sum_comsume = double.Parse(lt_ar_sum_comsume.EFEnterText.ToString());
+            ld_ar_sum_comsume = double.Parse(lt_ar_sum_comsume.EFEnterText.ToString());
             ld_ar_blow_time = double.Parse(lt_ar_blow_time.EFEnterText.ToString().Trim());
             ls_remark = lt_remark.EFEnterText.ToString().Trim();
 
@@ -394,7 +394,7 @@ namespace MM
             lobjOpr.SetColName(5, "ladle_hang_t");
             lobjOpr.SetColVal(1, 5, ls_ladle_hang_t);
             lobjOpr.SetColName(6, "ar_sum_comsume");
-            lobjOpr.SetColVal(1, 6, ls_ar_sum_comsume);
+            lobjOpr.SetColVal(1, 6, ld_ar_sum_comsume);
             lobjOpr.SetColName(7, "ar_blow_time");
             lobjOpr.SetColVal(1, 7, ld_ar_blow_time);
             lobjOpr.SetColName(8, "remark");

@@ -189,6 +189,8 @@ namespace MM
             try
             {
                EIInfo blkSrc = new EIInfo();
+               blkSrc.SetColName(1, 1, "date");
+               blkSrc.SetColVal(1, 1, "date", lt_date.Value.ToString("yyyyMMdd"));
                EIInfo rtnInfo = EITuxedo.CallService("mmsm5054_inq", blkSrc);
                if (rtnInfo.GetSys().flag == 0)
 			    {

@@ -1,4 +1,6 @@
+using System;
 using CrystalDecisions.Windows.Forms;
+using EF;
 using Xunit;
 
 namespace MM.Tests
@@ -6,9 +8,16 @@ namespace MM.Tests
     public class FormMMSM5054Tests : Ui
     {
         [Fact]
-        public void F2_reports_the_consumption_records()
+        public void F2_reports_the_consumption_records_of_the_chosen_day()
         {
             FormMMSM5054 form = Open<FormMMSM5054>();
+            EFDateTimePicker date = Get<EFDateTimePicker>(form, "lt_date");
+            date.Value = new DateTime(2023, 7, 6);
+            Press(form, 2);
+            Assert.Equal("没有符合条件的报表数据！", form.EFMsgInfo);
+            Assert.Null(Get<CrystalReportViewer>(form, "crystalReportViewer1").ReportSource);
+
+            date.Value = new DateTime(2023, 7, 7);
             Press(form, 2);
             Assert.IsType<MMSM5054>(Get<CrystalReportViewer>(form, "crystalReportViewer1").ReportSource);
             Assert.Equal("TMMSM75", Shown(form).TableName);
